@@ -1,0 +1,175 @@
+using System;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using Android.Locations;
+
+namespace TownAndCountry
+{
+    /// <summary>
+    /// Board page for Skyscrapers, laid out the same way as BigSkyscrapers.
+    /// </summary>
+    [Activity(Label="Skyscrapers")]
+    public class SkyscrapersBoardPage : BaseBoardPage
+    {
+        string boardSetup;
+
+        public SkyscrapersBoardPage() : base(GameType.Skyscrapers, " 123456?") { }
+
+        protected override void SetupBoard()
+        {
+            // puzzleDetails holds the givens at 2, the edge clues at 3 and the solution at 4.
+            boardSetup = puzzleDetails[2];
+            initialSetup = puzzleDetails[3];
+            solutionString = puzzleDetails[4];
+
+            var size = boardSize + 2;
+
+            // The note characters are built here, but this page never assigns them to
+            // noteInputPanel.
+            string availableNoteChars = " ";
+            for (int i = 0; i < boardSize; i++)
+                availableNoteChars += (i + 1).ToString();
+            availableNoteChars += "?";
+
+            tileWidth = (float)MiddleBarView.Frame.Width / size;
+
+            SetupBoardGrid(size);
+
+            int tileIndex = 0;
+            int fixedIndex = 0;
+
+            BoardTile boardTile = null;
+
+            // Creating top outerBoard
+            for (int i = 1; i < size - 1; i++)
+            {
+                boardTile = CreateOuterBoardTile(tileIndex, initialSetup[fixedIndex].ToString());
+                AddTileToBoardGrid(boardTile, 0, i);
+                fixedIndex++;
+            }
+
+            // Creating bottom outerBoard
+            for (int i = 1; i < size - 1; i++)
+            {
+                boardTile = CreateOuterBoardTile(tileIndex, initialSetup[fixedIndex].ToString());
+                AddTileToBoardGrid(boardTile, size - 1, i);
+                fixedIndex++;
+            }
+
+            // Creating left side outerBoard
+            for (int i = 1; i < size - 1; i++)
+            {
+                boardTile = CreateOuterBoardTile(tileIndex, initialSetup[fixedIndex].ToString());
+                AddTileToBoardGrid(boardTile, i, 0);
+                fixedIndex++;
+            }
+
+            // Creating right side outerBoard
+            for (int i = 1; i < size - 1; i++)
+            {
+                boardTile = CreateOuterBoardTile(tileIndex, initialSetup[fixedIndex].ToString());
+                AddTileToBoardGrid(boardTile, i, size - 1);
+                fixedIndex++;
+            }
+
+            // Creating board
+            for (int i = 1; i < size - 1; i++)
+            {
+                for (int j = 1; j < size - 1; j++)
+                {
+                    boardTile = CreateBoardTile(tileIndex);
+                    AddTileToBoardGrid(boardTile, i, j);
+                    tileIndex++;
+                }
+            }
+        }
+
+        BoardTile CreateOuterBoardTile(int tileIndex, string outerBoardFixedValue)
+        {
+            BoardTile boardTile = new BoardTile(this, tileWidth, tileIndex);
+
+            // A "0" or "." clue means there is no clue and is drawn as blank.
+            if (outerBoardFixedValue == "0" || outerBoardFixedValue == ".")
+                outerBoardFixedValue = " ";
+            boardTile.AddPossibleContent(BoardTileContentType.TextFixed, outerBoardFixedValue, null, ContentBrush.Subtle, FillShape.Square);
+            boardTile.CycleContent();
+
+            boardTile.SetBorder(Thickness.noThickness);
+            boardTile.FadeIn();
+
+            return boardTile;
+        }
+
+        protected override BoardTile CreateBoardTile(int tileIndex)
+        {
+            BoardTile boardTile = new BoardTile(this, tileWidth, tileIndex);
+
+            // A null or empty boardSetup, or a space at this index, makes the tile playable. Any
+            // other character becomes a dimmed fixed given.
+            if (string.IsNullOrEmpty(boardSetup) || boardSetup[tileIndex] == ' ')
+            {
+                // Tapping steps through undecided, then 1 up to boardSize, then the note.
+                boardTile.AddPossibleContent(BoardTileContentType.EmptyUndefined, null, null, ContentBrush.Normal, FillShape.Square);
+                for (int i = 0; i < boardSize; i++)
+                    boardTile.AddPossibleContent(BoardTileContentType.TextFixed, (i + 1).ToString(), null, ContentBrush.Normal, FillShape.Square);
+                boardTile.AddPossibleContent(BoardTileContentType.Note, null, null, ContentBrush.Accent, FillShape.Square);
+                boardTile.Tapped += tile_Tapped;
+                boardTile.Held += tile_Held;
+            }
+            else
+            {
+                boardTile.AddPossibleContent(BoardTileContentType.TextFixed, boardSetup[tileIndex].ToString(), null, ContentBrush.Subtle, FillShape.Square);
+                boardTile.CycleContent();
+            }
+
+            tiles.Add(boardTile);
+            return boardTile;
+        }
+
+        /// <summary>
+        /// Every tile must match the solution digit. A tile that is not a number is wrong.
+        /// </summary>
+        protected override bool CheckSolution(bool highlightError)
+        {
+            if (string.IsNullOrEmpty(solutionString))
+                return false;
+
+            for (int i = 0; i < boardSize * boardSize; i++)
+            {
+                BoardTile boardTile = tiles[i];
+                // Only the first character of a tile's text is compared, so the check expects
+                // single-digit values.
+                if (boardTile.CurrentContentType == BoardTileContentType.TextFixed)
+                {
+                    if (boardTile.GetCurrentFixedTextValue()[0] != solutionString[i])
+                    {
+                        if (highlightError)
+                            HighlightError(boardTile);
+                        return false;
+                    }
+                }
+                else
+                {
+                    if (highlightError)
+                        HighlightError(boardTile);
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
+        protected override void HighlightError(BoardTile tile)
+        {
+            // The tile is set to its solution digit; every cell is expected to hold a number.
+            TileStatus tileStatus = tile.SelectTextFixedValue(solutionString[tile.Index].ToString());
+            puzzleStatus.Add(tileStatus);
+            tile.Blink(BlinkType.Opacity);
+        }
+    }
+}
