@@ -252,7 +252,7 @@ namespace TownAndCountry {
 		}
 	}
 
-	[Activity (Label = "TownAndCountry")]
+	[Activity (Label = "TownAndCountry", MainLauncher = true)]
 	public class MainActivity : Activity {
 		RoundedImageButton bigButton;
 		RoundedButton[] roundButtons = new RoundedButton[5];
@@ -280,6 +280,8 @@ namespace TownAndCountry {
 		protected override void OnCreate (Bundle bundle)
 		{
 			base.OnCreate (bundle);
+			SizeHelper.Init (this);
+			SoundHelpers.PreloadSounds ();
 
 			LaunchMainPage ();
 		}

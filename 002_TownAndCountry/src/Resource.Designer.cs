@@ -1643,6 +1643,9 @@ namespace TownAndCountry {
 			// aapt resource value: 0x7f0d0000
 			public const int License = 2131623936;
 			
+			// aapt resource value: 0x7f0d012a
+			public const int config_url = 2131624234;
+			
 			static String()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -1,8 +1,12 @@
 // Stand-in for Android.Views of Mono.Android: a real view tree (ids, parents, layout params,
-// visibility, alpha, translation, click and long click) with no drawing surface behind it.
+// visibility, alpha, position, click and long click) with no drawing surface behind it; a view
+// that draws itself draws on a recording canvas when the host asks. Animations end at once
+// with their final values.
 using System;
 using System.Collections.Generic;
 using Android.Content;
+using Android.Graphics;
+using Android.Graphics.Drawables;
 using Android.Runtime;
 
 namespace Android.Views
@@ -19,9 +23,48 @@ namespace Android.Views
 		Center = 17, Start = 8388611, End = 8388613, FillHorizontal = 7, FillVertical = 112, Fill = 119,
 	}
 
+	[Flags]
+	public enum WindowManagerFlags
+	{
+		KeepScreenOn = 128
+	}
+
+	public class Window : Java.Lang.Object
+	{
+		public WindowManagerFlags Flags { get; private set; }
+		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
+		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
+	}
+
+	public interface IWindowManager
+	{
+		Display DefaultDisplay { get; }
+	}
+
+	/// <summary>The screen the host gives the app: 720 by 1280 pixels at density 2.</summary>
+	public class Display : Java.Lang.Object
+	{
+		public void GetSize (Point outSize)
+		{
+			outSize.X = Android.Util.DisplayMetrics.Screen.WidthPixels;
+			outSize.Y = Android.Util.DisplayMetrics.Screen.HeightPixels;
+		}
+
+		public void GetMetrics (Android.Util.DisplayMetrics outMetrics)
+		{
+			outMetrics.CopyFrom (Android.Util.DisplayMetrics.Screen);
+		}
+	}
+
+	public interface IViewParent
+	{
+	}
+
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object
 	{
+		EventHandler click;
+
 		public View (Context context)
 		{
 			Context = context;
@@ -35,15 +78,52 @@ namespace Android.Views
 		public float Alpha { get; set; } = 1f;
 		public float TranslationX { get; set; }
 		public float TranslationY { get; set; }
+		public string ContentDescription { get; set; }
+		public Drawable Background { get; set; }
+		public bool Clickable { get; set; }
 
-		public event EventHandler Click;
+		public int Width => Measure (LayoutParameters?.Width, true);
+		public int Height => Measure (LayoutParameters?.Height, false);
+
+		int Measure (int? size, bool width)
+		{
+			if (size > 0)
+				return size.Value;
+			if (size == ViewGroup.LayoutParams.MatchParent)
+				return Parent is View parent ? (width ? parent.Width : parent.Height) : (width ? Android.Util.DisplayMetrics.Screen.WidthPixels : Android.Util.DisplayMetrics.Screen.HeightPixels);
+			return 0;
+		}
+
+		int Left => (LayoutParameters as ViewGroup.MarginLayoutParams)?.LeftMargin ?? 0;
+		int Top => (LayoutParameters as ViewGroup.MarginLayoutParams)?.TopMargin ?? 0;
+
+		public float X {
+			get => Left + TranslationX;
+			set => TranslationX = value - Left;
+		}
+
+		public float Y {
+			get => Top + TranslationY;
+			set => TranslationY = value - Top;
+		}
+
+		public event EventHandler Click {
+			add { click += value; Clickable = true; }
+			remove { click -= value; }
+		}
+
 		public event EventHandler<LongClickEventArgs> LongClick;
 
-		public bool PerformClick ()
+		public void SetBackgroundColor (Color color) => Background = new ColorDrawable (color);
+		public void Invalidate () { }
+		public void BringToFront () { }
+		public ViewPropertyAnimator Animate () => new ViewPropertyAnimator (this);
+
+		public virtual bool PerformClick ()
 		{
-			if (Click == null)
+			if (click == null)
 				return false;
-			Click (this, EventArgs.Empty);
+			click (this, EventArgs.Empty);
 			return true;
 		}
 
@@ -54,6 +134,13 @@ namespace Android.Views
 			LongClick (this, new LongClickEventArgs (true));
 			return true;
 		}
+
+		public bool HasLongClick => LongClick != null;
+
+		/// <summary>Draws the view on the canvas: what OnDraw draws.</summary>
+		public void Draw (Canvas canvas) => OnDraw (canvas);
+
+		protected virtual void OnDraw (Canvas canvas) { }
 
 		public T FindViewById<T> (int id) where T : View => (T)FindViewTraversal (id);
 
@@ -70,8 +157,22 @@ namespace Android.Views
 		}
 	}
 
-	public interface IViewParent
+	/// <summary>Animates view properties; here each one takes its final value at once.</summary>
+	public class ViewPropertyAnimator : Java.Lang.Object
 	{
+		readonly View view;
+
+		internal ViewPropertyAnimator (View view)
+		{
+			this.view = view;
+		}
+
+		public ViewPropertyAnimator Alpha (float value) { view.Alpha = value; return this; }
+		public ViewPropertyAnimator X (float value) { view.X = value; return this; }
+		public ViewPropertyAnimator Y (float value) { view.Y = value; return this; }
+		public ViewPropertyAnimator SetDuration (long duration) => this;
+		public ViewPropertyAnimator SetStartDelay (long delay) => this;
+		public void Start () { }
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -128,6 +229,7 @@ namespace Android.Views
 		public class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
+			public const int FillParent = -1;
 			public const int WrapContent = -2;
 
 			public LayoutParams (int width, int height)
@@ -162,28 +264,33 @@ namespace Android.Views
 	}
 }
 
-namespace Android.Widget
+namespace Android.Views.Animations
 {
-	using Android.Views;
-
-	public class FrameLayout : ViewGroup
+	/// <summary>Only imported by the app: the namespace needs a type to exist.</summary>
+	public class Animation : Java.Lang.Object
 	{
-		public FrameLayout (Context context) : base (context)
+	}
+}
+
+namespace Android.Util
+{
+	public class DisplayMetrics : Java.Lang.Object
+	{
+		internal static readonly DisplayMetrics Screen = new DisplayMetrics { WidthPixels = 720, HeightPixels = 1280, Density = 2f, Xdpi = 320f, Ydpi = 320f };
+
+		public int WidthPixels { get; set; }
+		public int HeightPixels { get; set; }
+		public float Density { get; set; }
+		public float Xdpi { get; set; }
+		public float Ydpi { get; set; }
+
+		internal void CopyFrom (DisplayMetrics other)
 		{
-		}
-
-		public new class LayoutParams : MarginLayoutParams
-		{
-			public LayoutParams (int width, int height) : base (width, height)
-			{
-			}
-
-			public LayoutParams (int width, int height, GravityFlags gravity) : base (width, height)
-			{
-				Gravity = gravity;
-			}
-
-			public GravityFlags Gravity { get; set; } = (GravityFlags)(-1);
+			WidthPixels = other.WidthPixels;
+			HeightPixels = other.HeightPixels;
+			Density = other.Density;
+			Xdpi = other.Xdpi;
+			Ydpi = other.Ydpi;
 		}
 	}
 }
