@@ -32,6 +32,7 @@ namespace Tests
 		readonly RecordingDelegate recorder = new RecordingDelegate ();
 		readonly AATKitWrapper wrapper = new AATKitWrapper ();
 		static Application App => (Application)Application.Context;
+		static void Answers () => StandIns.AndroidSystem.RunPosted ();
 
 		public void Dispose ()
 		{
@@ -49,6 +50,7 @@ namespace Tests
 			var configuration = Configuration (true);
 			configuration.InitialRules = "rules";
 			wrapper.Init (App, recorder, configuration);
+			Answers ();
 			Assert.True (AATKitHelper.IsInitialized);
 			Assert.Equal (new [] { "rules False", "consentNeedsUI" }, recorder.Calls);
 		}
@@ -67,16 +69,19 @@ namespace Tests
 			Assert.Null (wrapper.GetPlacementView (full));
 
 			Assert.True (wrapper.ReloadPlacement (banner));
+			Answers ();
 			Assert.False (wrapper.HasAdForPlacement (banner));
 			Assert.False (wrapper.ShowPlacement (full));
 			StandIns.Ads.Fill = true;
 			wrapper.StartPlacementAutoReload (full);
 			wrapper.StartPlacementAutoReload (full);
 			wrapper.StopPlacementAutoReload (full);
+			Answers ();
 			Assert.True (wrapper.HasAdForPlacement (full));
 			Assert.True (wrapper.ShowPlacement (full));
 			Assert.False (wrapper.HasAdForPlacement (full));
 			Assert.True (wrapper.ReloadPlacement (rewarded, true));
+			Answers ();
 			Assert.True (wrapper.ShowPlacement (rewarded));
 			Assert.False (wrapper.ShowPlacement (banner));
 			Assert.False (wrapper.ReloadPlacement (99));
@@ -88,10 +93,13 @@ namespace Tests
 		{
 			wrapper.Init (App, recorder, Configuration (false));
 			wrapper.ShowConsentDialogIfNeeded ();
+			Answers ();
 			Assert.Empty (recorder.Calls);
 			wrapper.Reconfigure (Configuration (true));
+			Answers ();
 			wrapper.ShowConsentDialogIfNeeded ();
 			wrapper.ShowConsentDialogIfNeeded ();
+			Answers ();
 			Assert.Equal (new [] { "consentNeedsUI", "consentCompletion" }, recorder.Calls);
 		}
 
@@ -157,6 +165,7 @@ namespace Tests
 			wrapper.Init (App, recorder);
 			var id = wrapper.CreatePlacement ("multi", PlacementSize.MultiSizeBanner);
 			wrapper.ReloadPlacement (id);
+			Answers ();
 			Assert.Same (wrapper.GetPlacementView (id), recorder.Banner.BannerView ());
 			var activity = new Activity ();
 			activity.AddContentView (recorder.Banner.BannerView (), null);
@@ -179,6 +188,7 @@ namespace Tests
 			binding.AATKitManagedConsentCompletion += (s, e) => events.Add ("consent done");
 			binding.Initialize (App);
 			binding.InitAATKit (new AATKitConfiguration { consentRequired = true, detailedConsent = new AATKitManagedConsent () });
+			Answers ();
 			binding.CreatePlacement ("TC_Banner", IAATKitAdType.Banner320x53);
 			binding.CreatePlacement ("TC_Interstitial", IAATKitAdType.Fullscreen);
 			var activity = new Activity ();
@@ -187,10 +197,13 @@ namespace Tests
 			binding.AddPlacementToView ("TC_Banner");
 			binding.SetPlacementAlignmentWithOffset ("TC_Banner", IAATKitBannerAlignment.BottomCenter, 0, -70);
 			binding.StartPlacementAutoReload ("TC_Banner");
+			Answers ();
 			StandIns.Ads.Fill = true;
 			binding.StartPlacementAutoReload ("TC_Interstitial");
+			Answers ();
 			Assert.True (binding.ShowPlacement ("TC_Interstitial"));
 			binding.StopPlacementAutoReload ("TC_Interstitial");
+			Answers ();
 			Assert.Equal (new [] { "consent done", "none TC_Banner", "have TC_Interstitial", "have TC_Interstitial" }, events);
 
 			var content = activity.FindViewById<Android.Widget.FrameLayout> (Android.Resource.Id.Content);

@@ -31,6 +31,7 @@ namespace TownAndCountry
         SimpleButton nextButton;
         BoardTile heldTile;
         bool solved;
+        bool bannersPlaced;
         AdHelper.IInterstitial interstitial;
 
         protected BaseBoardPage(GameType gameType, string availableNoteChars)
@@ -96,7 +97,6 @@ namespace TownAndCountry
             SoundHelpers.PlaySound(SoundType.PopOpenLevel);
 
             AdHelper.InitiliazeForEachLevel(this, adContainer);
-            AdHelper.PlaceBanners();
         }
 
         protected abstract void SetupBoard();
@@ -238,10 +238,19 @@ namespace TownAndCountry
                 Window.ClearFlags(WindowManagerFlags.KeepScreenOn);
         }
 
+        /// <summary>
+        /// The banners are placed once the page is resumed, since AATKit puts its banner into the
+        /// activity it was last told of.
+        /// </summary>
         protected override void OnResume()
         {
             base.OnResume();
             AdHelper.OnResume(this);
+            if (!bannersPlaced)
+            {
+                bannersPlaced = true;
+                AdHelper.PlaceBanners();
+            }
         }
 
         protected override void OnPause()

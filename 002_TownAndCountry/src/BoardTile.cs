@@ -79,8 +79,9 @@ namespace TownAndCountry
     }
 
     /// <summary>
-    /// A board square that draws itself. A tap steps it through its possible contents in the order
-    /// they were added (the note is set by holding it, not by tapping).
+    /// A board square that draws itself. It shows the first content added until a tap steps it
+    /// through its possible contents in the order they were added (the note is set by holding
+    /// it, not by tapping).
     /// </summary>
     public class BoardTile : View
     {
@@ -146,6 +147,8 @@ namespace TownAndCountry
         {
             var content = new BoardTileContent { Type = type, Text = text, ImageFile = imageFile, Brush = brush, Shape = shape };
             contents.Add(content);
+            if (currentIndex < 0)
+                currentIndex = 0;
             return content;
         }
 
@@ -322,7 +325,7 @@ namespace TownAndCountry
 
         protected virtual void DrawTextBlock(Canvas canvas, BoardTileContent content, Color? overrideColour = null)
         {
-            if (string.IsNullOrEmpty(content.Text))
+            if (string.IsNullOrWhiteSpace(content.Text))
                 return;
             var paint = new Paint();
             paint.Flags = PaintFlags.AntiAlias;

@@ -103,6 +103,7 @@ namespace TownAndCountry
             checkBox = new CheckBox(context);
             checkBox.CheckedChange += (sender, e) => CheckChanged?.Invoke(this, EventArgs.Empty);
             AddView(checkBox);
+            Click += (sender, e) => Checked = !Checked;
         }
 
         public bool Checked

@@ -13,4 +13,5 @@ binding.CreatePlacement ("Banner", IAATKitAdType.Banner320x53);
 binding.CreatePlacement ("Interstitial", IAATKitAdType.Fullscreen);
 binding.StartPlacementAutoReload ("Banner");
 binding.StartPlacementAutoReload ("Interstitial");
+StandIns.AndroidSystem.RunPosted ();
 Console.WriteLine ("interstitial shown: " + binding.ShowPlacement ("Interstitial"));

@@ -1,7 +1,8 @@
 // Ad-service stand-ins (not rebuilt): Google Mobile Ads (Android.Gms.Ads) and Facebook Audience
-// Network (Xamarin.Facebook.Ads). No ad server can be reached: a load answers with the SDK's own
-// no-fill error through the callback a real failure uses; after the host's "ads fill" it answers
-// loaded, a banner being a blank view, and an interstitial then shows (the host prints it).
+// Network (Xamarin.Facebook.Ads). No ad server can be reached: a load answers, on the main-thread
+// queue as the SDKs do, with the SDK's own no-fill error through the callback a real failure
+// uses; after the host's "ads fill" it answers loaded, a banner being a blank view, and an
+// interstitial then shows. The host prints each answer and each shown interstitial.
 using System;
 using Android.Content;
 using Android.Views;
@@ -52,10 +53,13 @@ namespace Android.Gms.Ads
 
 		public void LoadAd (AdRequest request)
 		{
-			if (StandIns.Ads.Fill)
-				AdListener?.OnAdLoaded ();
-			else
-				AdListener?.OnAdFailedToLoad (AdRequest.ErrorCodeNoFill);
+			AndroidSystem.Post (() => {
+				HostLog.Print ("ad: AdMob banner " + (StandIns.Ads.Fill ? "loaded" : "no fill"));
+				if (StandIns.Ads.Fill)
+					AdListener?.OnAdLoaded ();
+				else
+					AdListener?.OnAdFailedToLoad (AdRequest.ErrorCodeNoFill);
+			});
 		}
 
 		public void Pause () { }
@@ -76,11 +80,14 @@ namespace Android.Gms.Ads
 
 		public void LoadAd (AdRequest request)
 		{
-			IsLoaded = StandIns.Ads.Fill;
-			if (IsLoaded)
-				RewardedVideoAdLoaded?.Invoke (this, EventArgs.Empty);
-			else
-				RewardedVideoAdFailedToLoad?.Invoke (this, new Android.Gms.Ads.Reward.RewardedVideoAdFailedToLoadEventArgs (AdRequest.ErrorCodeNoFill));
+			AndroidSystem.Post (() => {
+				IsLoaded = StandIns.Ads.Fill;
+				HostLog.Print ("ad: AdMob interstitial " + (IsLoaded ? "loaded" : "no fill"));
+				if (IsLoaded)
+					RewardedVideoAdLoaded?.Invoke (this, EventArgs.Empty);
+				else
+					RewardedVideoAdFailedToLoad?.Invoke (this, new Android.Gms.Ads.Reward.RewardedVideoAdFailedToLoadEventArgs (AdRequest.ErrorCodeNoFill));
+			});
 		}
 
 		public void Show ()
@@ -183,10 +190,13 @@ namespace Xamarin.Facebook.Ads
 
 		public void LoadAd ()
 		{
-			if (StandIns.Ads.Fill)
-				AdLoaded?.Invoke (this, new AdLoadedEventArgs (this));
-			else
-				Error?.Invoke (this, new ErrorEventArgs (this, AdError.NoFill));
+			AndroidSystem.Post (() => {
+				HostLog.Print ("ad: Facebook banner " + (StandIns.Ads.Fill ? "loaded" : "no fill"));
+				if (StandIns.Ads.Fill)
+					AdLoaded?.Invoke (this, new AdLoadedEventArgs (this));
+				else
+					Error?.Invoke (this, new ErrorEventArgs (this, AdError.NoFill));
+			});
 		}
 	}
 
@@ -215,11 +225,14 @@ namespace Xamarin.Facebook.Ads
 
 		public void LoadAd ()
 		{
-			IsAdLoaded = StandIns.Ads.Fill;
-			if (IsAdLoaded)
-				listener?.OnAdLoaded (this);
-			else
-				listener?.OnError (this, AdError.NoFill);
+			AndroidSystem.Post (() => {
+				IsAdLoaded = StandIns.Ads.Fill;
+				HostLog.Print ("ad: Facebook interstitial " + (IsAdLoaded ? "loaded" : "no fill"));
+				if (IsAdLoaded)
+					listener?.OnAdLoaded (this);
+				else
+					listener?.OnError (this, AdError.NoFill);
+			});
 		}
 
 		public bool Show ()

@@ -236,6 +236,18 @@ namespace StandIns
 		public static Activity Current => stack.LastOrDefault ();
 		public static IWindowManager WindowManager { get; } = new WindowManagerImpl ();
 
+		static readonly Queue<Action> posted = new Queue<Action> ();
+
+		/// <summary>Queues work for the main thread, as a Handler or an SDK callback does.</summary>
+		public static void Post (Action action) => posted.Enqueue (action);
+
+		/// <summary>Runs what was posted, and what that posts, until nothing is left (the host does after each command).</summary>
+		public static void RunPosted ()
+		{
+			while (posted.Count > 0)
+				posted.Dequeue () ();
+		}
+
 		/// <summary>Sets the app up (its assembly, the folder its files were copied to, the data folder), reading its manifest.</summary>
 		public static void Install (Assembly app, string appDirectory, string dataDirectory)
 		{

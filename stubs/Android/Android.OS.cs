@@ -1,5 +1,6 @@
 // Stand-in for Android.OS, Android.Media, Android.Net, Java.IO and the namespaces the app only
-// imports (Android.Text, Android.Locations) of Mono.Android. Delayed posts run at once;
+// imports (Android.Text, Android.Locations) of Mono.Android. Posts, delayed or not, run on the
+// main-thread queue of StandIns.AndroidSystem, which the host empties after each command;
 // SoundPool and MediaPlayer open the asset and report what plays to the host (no audio device).
 using System;
 using System.Collections.Generic;
@@ -31,13 +32,13 @@ namespace Android.OS
 	{
 		public bool Post (Action action)
 		{
-			action ();
+			AndroidSystem.Post (action);
 			return true;
 		}
 
 		public bool PostDelayed (Action action, long delayMillis)
 		{
-			action ();
+			AndroidSystem.Post (action);
 			return true;
 		}
 	}

@@ -1,8 +1,9 @@
 // Stand-in for the Java classes that the project's bindings call: java.lang and java.util basics
 // and, as an ad-service stand-in, the Java side of AATKit (com/talmeto/aatkit_xamarin_wrapper/*
 // and com/dallaza/talmeto/AATKitHelper). No ad server can be reached: a load answers no ad,
-// unless the host said "ads fill", when it answers have ad with a blank view. State is kept in
-// memory, per wrapper object.
+// unless the host said "ads fill", when it answers have ad with a blank view. The delegate hears
+// of loads and consent on the main-thread queue (StandIns.AndroidSystem.RunPosted), as from
+// AATKit. State is kept in memory, per wrapper object.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -159,7 +160,7 @@ namespace Java.Interop
 			w.Methods ["showConsentDialog.()V"] = (self, a) => {
 				StandIns.HostLog.Print ("ad: AATKit consent dialog shown");
 				S (self).ConsentGiven = true;
-				Notify (self, "aatkitManagedConsentCompletion.()V");
+				StandIns.AndroidSystem.Post (() => Notify (self, "aatkitManagedConsentCompletion.()V"));
 				return null;
 			};
 			w.Methods ["showConsentDialogIfNeeded.()V"] = (self, a) => {
@@ -246,7 +247,7 @@ namespace Java.Interop
 		static void AskForConsentIfNeeded (JavaInstance self)
 		{
 			if (ConsentNeeded (self))
-				Notify (self, "aatkitManagedConsentNeedsUserInterface.()V");
+				StandIns.AndroidSystem.Post (() => Notify (self, "aatkitManagedConsentNeedsUserInterface.()V"));
 		}
 
 		static object CreatePlacement (JavaInstance self, string name, string size)
@@ -262,23 +263,27 @@ namespace Java.Interop
 			return placement.Id;
 		}
 
+		/// <summary>Asks for an ad; the answer comes on the main-thread queue, as AATKit's does.</summary>
 		static object Load (JavaInstance self, Placement p)
 		{
 			if (p == null)
 				return false;
-			p.HasAd = StandIns.Ads.Fill;
-			if (p.HasAd) {
-				JavaVM.Call (self, "aatkitHaveAd.(I)V", p.Id);
-				if (p.Size == "MultiSizeBanner") {
-					var banner = new JavaInstance (JavaVM.FindClass (Package + "MultiSizeBanner"));
-					banner.Fields ["view"] = p.View.Instance;
-					Notify (self, "aatkitHaveAdForPlacementWithBannerView.(ILcom/talmeto/aatkit_xamarin_wrapper/MultiSizeBanner;)V", p.Id, banner);
+			StandIns.AndroidSystem.Post (() => {
+				p.HasAd = StandIns.Ads.Fill;
+				StandIns.HostLog.Print ("ad: AATKit " + p.Name + (p.HasAd ? " have ad" : " no ad"));
+				if (p.HasAd) {
+					JavaVM.Call (self, "aatkitHaveAd.(I)V", p.Id);
+					if (p.Size == "MultiSizeBanner") {
+						var banner = new JavaInstance (JavaVM.FindClass (Package + "MultiSizeBanner"));
+						banner.Fields ["view"] = p.View.Instance;
+						Notify (self, "aatkitHaveAdForPlacementWithBannerView.(ILcom/talmeto/aatkit_xamarin_wrapper/MultiSizeBanner;)V", p.Id, banner);
+					}
+				} else {
+					JavaVM.Call (self, "aatkitNoAd.(I)V", p.Id);
+					if (p.View?.Parent != null)
+						JavaVM.Call (self, "aatkitShowingEmpty.(I)V", p.Id);
 				}
-			} else {
-				JavaVM.Call (self, "aatkitNoAd.(I)V", p.Id);
-				if (p.View?.Parent != null)
-					JavaVM.Call (self, "aatkitShowingEmpty.(I)V", p.Id);
-			}
+			});
 			return true;
 		}
 

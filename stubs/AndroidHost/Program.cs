@@ -27,6 +27,7 @@ namespace AndroidHost
 			var app = Assembly.Load ("TownAndCountry");
 			AndroidSystem.Install (app, AppContext.BaseDirectory, Path.GetFullPath (dataDirectory));
 			AndroidSystem.StartLauncher ();
+			AndroidSystem.RunPosted ();
 		}
 
 		public bool Running => AndroidSystem.Current != null;
@@ -55,6 +56,7 @@ namespace AndroidHost
 				case "ads": StandIns.Ads.Fill = argument == "fill"; break;
 				default: output.WriteLine ("unknown command: " + words [0]); break;
 				}
+				AndroidSystem.RunPosted ();
 			} catch (Exception e) {
 				output.WriteLine ("error: " + e.GetType ().Name + ": " + e.Message);
 				output.WriteLine (e.StackTrace?.Split ('\n').FirstOrDefault ()?.Trim ());
