@@ -285,7 +285,8 @@ namespace TownAndCountry
 				"100² Logic Games - The Sequel",
 				"Parks Seasons",
 				"Parks Landscapes",
-                ""
+                "",
+                "Town & Country Pro"
 			};
 			string[] settingsDescriptionStrings = new [] {
 				"Check your progress", 
@@ -305,11 +306,11 @@ namespace TownAndCountry
 				"Done with the first one ?", 
 				"More of the best LG puzzle", 
 				"Even More Themed Parks !",
-                ""
+                "",
+                "Ad-free"
 			};
 			/// <summary>
-			/// This array has one more entry than settingsStrings, but the constructor loops over
-			/// settingsStrings.Length, so the final Item type is never read.
+			/// One entry per row of settingsStrings; the last one is the Pro row at proIndex.
 			/// </summary>
 			SettingsItem.SettingType[] settingsTypes = new [] {
 				SettingsItem.SettingType.Item,
@@ -422,6 +423,7 @@ namespace TownAndCountry
 		void InitializePage()
 		{
             SetContentView (Resource.Layout.SettingsPage);
+            AppDelegate.NoLockscreenTimeoutChanged += SettingsPage_NoScreenTimeoutChanged;
 
 			// The title bar is added before the list so it sits above it in the LinearLayout.
 			var frameList = FindViewById<LinearLayout>(Resource.Id.splashListContent);

@@ -21,9 +21,8 @@ namespace TownAndCountry
             CanTweet = true;
             try
             {
-                // The package checked here differs from the one Facebook() targets, so CanFacebook
-                // does not promise that the intent below will resolve.
-                var info = Android.App.Application.Context.PackageManager.GetApplicationInfo("com.facebook.android", 0);
+                // The same package that Facebook() sends to.
+                var info = Android.App.Application.Context.PackageManager.GetApplicationInfo("com.facebook.katana", 0);
                 CanFacebook = true; ;
             }
             catch (PackageManager.NameNotFoundException)

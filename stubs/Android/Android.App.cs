@@ -261,6 +261,16 @@ namespace StandIns
 			VersionCode = (int?)Manifest.Root.Attribute (android + "versionCode") ?? 1;
 			VersionName = (string)Manifest.Root.Attribute (android + "versionName");
 			InstalledPackages.Add (PackageName);
+			var installed = Path.Combine (dataDirectory, "installed_packages.txt");
+			if (File.Exists (installed))
+				InstalledPackages.UnionWith (File.ReadAllLines (installed));
+		}
+
+		/// <summary>Another app is on the device from now on (kept in the data folder, as the device keeps it).</summary>
+		public static void InstallPackage (string packageName)
+		{
+			InstalledPackages.Add (packageName);
+			File.AppendAllLines (Path.Combine (DataDirectory, "installed_packages.txt"), new [] { packageName });
 		}
 
 		/// <summary>Starts the activity marked MainLauncher.</summary>
@@ -340,7 +350,10 @@ namespace StandIns
 			return Current != null;
 		}
 
-		/// <summary>An intent that no activity of the app takes: another app gets it, or none can.</summary>
+		/// <summary>
+		/// An intent that no activity of the app takes: another app gets it (the app is paused and
+		/// stopped while it shows, and the user comes back at once), or none can.
+		/// </summary>
 		internal static void LeaveApp (Intent intent)
 		{
 			var target = intent.Action == Intent.ActionChooser ? intent.ChooserTarget : intent;
@@ -349,6 +362,20 @@ namespace StandIns
 			if (target.Type == "message/rfc822" && !InstalledPackages.Any (p => p.Contains ("mail")))
 				throw new ActivityNotFoundException ("No Activity found to handle " + target.Describe ());
 			HostLog.Print ("intent: " + intent.Describe ());
+			var current = Current;
+			if (current != null) {
+				current.PerformPause ();
+				current.PerformStop ();
+				current.PerformStart ();
+				current.PerformResume ();
+			}
+		}
+
+		/// <summary>The user leaves the app (home): the current activity is paused and stopped.</summary>
+		public static void MoveToBackground ()
+		{
+			Current?.PerformPause ();
+			Current?.PerformStop ();
 		}
 
 		class WindowManagerImpl : Java.Lang.Object, IWindowManager

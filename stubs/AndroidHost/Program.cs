@@ -40,7 +40,9 @@ namespace AndroidHost
 			try {
 				switch (words [0]) {
 				case "": return true;
-				case "quit": return false;
+				case "quit":
+					AndroidSystem.MoveToBackground ();
+					return false;
 				case "screen": Screen (); break;
 				case "tap": Tap (argument); break;
 				case "hold": Hold (argument); break;
@@ -52,7 +54,7 @@ namespace AndroidHost
 					}
 					break;
 				case "start": Start (argument); break;
-				case "install": AndroidSystem.InstalledPackages.Add (argument); break;
+				case "install": AndroidSystem.InstallPackage (argument); break;
 				case "ads": StandIns.Ads.Fill = argument == "fill"; break;
 				default: output.WriteLine ("unknown command: " + words [0]); break;
 				}
@@ -208,6 +210,8 @@ namespace AndroidHost
 			string line;
 			while ((line = Console.ReadLine ()) != null && host.Execute (line)) {
 			}
+			if (line == null)
+				host.Execute ("quit");
 			return 0;
 		}
 	}
