@@ -29,14 +29,20 @@ namespace Tests
 		}
 
 		/// <summary>Starts the host program on the data folder, types the commands, and returns its output.</summary>
-		public static string Program (string dataDirectory, params string[] commands)
+		public static string Program (string dataDirectory, params string[] commands) => Program (dataDirectory, null, commands);
+
+		/// <summary>As Program, but types quit only once waitFor holds (ten seconds at most).</summary>
+		public static string Program (string dataDirectory, Func<bool> waitFor, params string[] commands)
 		{
 			var start = new ProcessStartInfo ("dotnet", "\"" + Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll") + "\" --data \"" + dataDirectory + "\"") {
 				RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false,
 			};
 			using (var process = Process.Start (start)) {
-				foreach (var command in commands.Concat (new [] { "quit" }))
+				foreach (var command in commands)
 					process.StandardInput.WriteLine (command);
+				for (var waited = 0; waitFor != null && !waitFor () && waited < 100; waited++)
+					System.Threading.Thread.Sleep (100);
+				process.StandardInput.WriteLine ("quit");
 				var output = process.StandardOutput.ReadToEnd ();
 				process.WaitForExit ();
 				return output;

@@ -165,9 +165,9 @@ namespace TownAndCountry
                 }
             }
 
-            // Reached when the offered weights add up to zero, and also for a type whose weight is
-            // zero only if it is the last one checked; the fallback is always AATKit.
-            return AdType.TalmeTo; // shouldn't reach here
+            // Reached when the offered weights add up to zero; the fallback is the last type still
+            // offered (AATKit while it is), so the queue still holds each network once.
+            return adTypesPossible[adTypesPossible.Count - 1];
         }
 
 
@@ -1076,11 +1076,14 @@ namespace TownAndCountry
             /// <summary>
             /// Show is requested even without a fill. The result is the fill flag from before the
             /// call, and auto reload is stopped so the placement does not reload after showing.
+            /// As for the other networks, only a showing resets the interval timer.
             /// </summary>
             public bool ShowAd()
             {
                 aaBinding.ShowPlacement(aaInterstitialString);
                 aaBinding.StopPlacementAutoReload(aaInterstitialString);
+                if (HasLoaded)
+                    LastInterstitialShownTime = DateTime.UtcNow;
 
                 return HasLoaded;
             }
