@@ -256,40 +256,18 @@ namespace TownAndCountry
     /// <summary>
     /// A plain text button: a label that can be tapped.
     /// </summary>
-    public class SimpleButton : Button
+    public class SimpleButton : CustomTextView
     {
-        Color borderColour;
-        float borderWidth;
-
         public SimpleButton(Context context) : base(context)
         {
-            borderColour = AppDelegate.ForegroundBrush;
-            SetTextColor(AppDelegate.ForegroundBrush);
-            SetBackgroundColor(Color.Transparent);
+            Clickable = true;
+            TextColor = AppDelegate.ForegroundBrush;
+            BackgroundColor = Color.Transparent;
         }
 
         public float BorderWidth
         {
-            set
-            {
-                borderWidth = value;
-                ViewFrame.SetBackground(this, Color.Transparent, borderColour, borderWidth, Roundness.Square, 0);
-            }
-        }
-
-        public Color TextColor
-        {
-            set { SetTextColor(value); }
-        }
-
-        public Color BackgroundColor
-        {
-            set { SetBackgroundColor(value); }
-        }
-
-        public RectangleF FrameF
-        {
-            set { ViewFrame.Set(this, value); }
+            set { ViewFrame.SetBackground(this, Color.Transparent, AppDelegate.ForegroundBrush, value, Roundness.Square, 0); }
         }
     }
 

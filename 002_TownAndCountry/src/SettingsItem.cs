@@ -140,28 +140,29 @@ namespace TownAndCountry
     }
 
     /// <summary>
-    /// A button that steps through a list of colours, showing the selected one.
+    /// A button that steps through a list of choices, showing the selected one.
     /// </summary>
-    class SettingsListViewCycleColourItem : SettingsListViewBaseItem
+    abstract class SettingsListViewCycleItem : SettingsListViewBaseItem
     {
-        readonly Color[] colours;
-        readonly Button button;
+        protected readonly Button button;
         int selectedIndex;
 
         public event EventHandler ButtonClicked;
 
-        public SettingsListViewCycleColourItem(Context context, Color[] colours) : base(context)
+        protected SettingsListViewCycleItem(Context context, int width) : base(context)
         {
-            this.colours = colours;
             button = new Button(context);
-            button.LayoutParameters = new LinearLayout.LayoutParams(SizeHelper.SettingsListItemHeight, SizeHelper.SettingsListItemHeight);
+            button.LayoutParameters = new LinearLayout.LayoutParams(width, SizeHelper.SettingsListItemHeight);
             button.Click += (sender, e) =>
             {
-                SelectedIndex = (selectedIndex + 1) % colours.Length;
+                SelectedIndex = (selectedIndex + 1) % ChoiceCount;
                 ButtonClicked?.Invoke(this, EventArgs.Empty);
             };
             AddView(button);
         }
+
+        protected abstract int ChoiceCount { get; }
+        protected abstract void ShowChoice(int index);
 
         public int SelectedIndex
         {
@@ -169,43 +170,48 @@ namespace TownAndCountry
             set
             {
                 selectedIndex = value;
-                button.SetBackgroundColor(colours[selectedIndex]);
+                ShowChoice(value);
             }
         }
     }
 
-    /// <summary>
-    /// A button that steps through a list of names, showing the selected one.
-    /// </summary>
-    class SettingsListViewCycleTextItem : SettingsListViewBaseItem
+    class SettingsListViewCycleColourItem : SettingsListViewCycleItem
     {
-        readonly Button button;
-        string[] names;
-        int selectedIndex;
+        readonly Color[] colours;
 
-        public event EventHandler ButtonClicked;
-
-        public SettingsListViewCycleTextItem(Context context, string[] names, int width) : base(context)
+        public SettingsListViewCycleColourItem(Context context, Color[] colours) : base(context, SizeHelper.SettingsListItemHeight)
         {
-            this.names = names;
-            button = new Button(context);
-            button.LayoutParameters = new LinearLayout.LayoutParams(SizeHelper.ValueOfWidth(width), SizeHelper.SettingsListItemHeight);
-            button.Click += (sender, e) =>
-            {
-                SelectedIndex = (selectedIndex + 1) % this.names.Length;
-                ButtonClicked?.Invoke(this, EventArgs.Empty);
-            };
-            AddView(button);
+            this.colours = colours;
         }
 
-        public int SelectedIndex
+        protected override int ChoiceCount
         {
-            get { return selectedIndex; }
-            set
-            {
-                selectedIndex = value;
-                button.Text = names[selectedIndex];
-            }
+            get { return colours.Length; }
+        }
+
+        protected override void ShowChoice(int index)
+        {
+            button.SetBackgroundColor(colours[index]);
+        }
+    }
+
+    class SettingsListViewCycleTextItem : SettingsListViewCycleItem
+    {
+        string[] names;
+
+        public SettingsListViewCycleTextItem(Context context, string[] names, int width) : base(context, SizeHelper.ValueOfWidth(width))
+        {
+            this.names = names;
+        }
+
+        protected override int ChoiceCount
+        {
+            get { return names.Length; }
+        }
+
+        protected override void ShowChoice(int index)
+        {
+            button.Text = names[index];
         }
 
         public void Setup(string[] names, int selectedIndex)

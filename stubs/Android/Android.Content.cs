@@ -144,14 +144,9 @@ namespace Android.Content
 
 		public ClipData (string label, string[] mimeTypes, Item item)
 		{
-			Label = label;
-			MimeTypes = mimeTypes;
 			this.item = item;
 		}
 
-		public string Label { get; }
-		public string[] MimeTypes { get; }
-		public int ItemCount => 1;
 		public Item GetItemAt (int index) => item;
 
 		public class Item : Java.Lang.Object

@@ -20,10 +20,6 @@ namespace Android.Graphics
 		{
 		}
 
-		public byte A => (byte)(argb >> 24);
-		public byte R => (byte)(argb >> 16);
-		public byte G => (byte)(argb >> 8);
-		public byte B => (byte)argb;
 		public int ToArgb () => argb;
 
 		public static Color ParseColor (string colorString)

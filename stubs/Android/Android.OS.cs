@@ -16,10 +16,8 @@ namespace Android.OS
 
 		internal int Count => values.Count;
 		internal void Put (string key, object value) => values [key] = value;
-		public bool ContainsKey (string key) => values.ContainsKey (key);
 		public IEnumerable<string> KeySet () => values.Keys;
 		public int GetInt (string key) => values.TryGetValue (key, out var v) && v is int i ? i : 0;
-		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 
 		internal string Describe (string key)
 		{
@@ -123,7 +121,6 @@ namespace Android.Net
 		}
 
 		public static Uri Parse (string uriString) => new Uri (uriString);
-		public string Scheme => text.Substring (0, Math.Max (0, text.IndexOf (':')));
 		public override string ToString () => text;
 	}
 }
@@ -177,9 +174,7 @@ namespace Java.IO
 		}
 
 		public string AbsolutePath { get; }
-		public string Path => AbsolutePath;
 		public long Length () => System.IO.File.Exists (AbsolutePath) ? new FileInfo (AbsolutePath).Length : 0;
-		public bool Exists () => System.IO.File.Exists (AbsolutePath) || Directory.Exists (AbsolutePath);
 
 		internal File Created ()
 		{

@@ -320,9 +320,6 @@ namespace StandIns
 				view = linear;
 				break;
 			case "RelativeLayout": view = new RelativeLayout (context); break;
-			case "FrameLayout": view = new FrameLayout (context); break;
-			case "ListView": view = new ListView (context); break;
-			case "TextView": view = new TextView (context) { Text = (string)element.Attribute (android + "text") ?? "" }; break;
 			default: throw new InvalidOperationException ("Layouts here hold no " + element.Name.LocalName);
 			}
 			var id = (string)element.Attribute (android + "id");

@@ -161,10 +161,6 @@ namespace Java.Interop
 				refs.Remove (handle);
 		}
 
-		internal static int LiveReferences {
-			get { lock (gate) return refs.Count; }
-		}
-
 		/// <summary>A managed value as a Java one: strings and peers become Java objects.</summary>
 		public static object ToJava (object value)
 		{
