@@ -37,7 +37,6 @@ namespace TownAndCountry
             MoreGamesTapped = prefs.GetBoolean("MoreGamesTapped", false);
             RecentGameType = (GameType)prefs.GetInt("RecentGameType", (int)GameType.BigTents);
             GameToResume = GamePuzzle.FromName(prefs.GetString("GameToResume", null));
-            ProgressHelper.SolvedCount = prefs.GetInt("SolvedCount", 0);
         }
 
         public static bool LightTheme { get; set; }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using Android.App;
 using Android.Content;
+using Android.Preferences;
 
 namespace TownAndCountry
 {
@@ -109,7 +110,11 @@ namespace TownAndCountry
     {
         static readonly Dictionary<GameType, string[]> puzzles = new Dictionary<GameType, string[]>();
 
-        public static int SolvedCount { get; set; }
+        /// <summary>
+        /// Kept with the main settings (AppDelegate.SaveMainSettings), apart from the progress it
+        /// counts, so ReloadSolvedPuzzles can count it again.
+        /// </summary>
+        public static int SolvedCount { get; set; } = PreferenceManager.GetDefaultSharedPreferences(Application.Context).GetInt("SolvedCount", 0);
 
         public static int TotalCount
         {
