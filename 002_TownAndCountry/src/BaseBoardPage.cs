@@ -45,6 +45,7 @@ namespace TownAndCountry
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            BoardTile.InitializeColours();
             if (Intent.Extras != null)
                 SelectedLevel = Intent.Extras.GetInt("SelectedLevel");
             puzzle = ProgressHelper.GetPuzzle(gameType, SelectedLevel);

@@ -12,11 +12,8 @@ namespace Android.Gms.Ads
 {
 	public static class MobileAds
 	{
-		public static bool Initialized { get; private set; }
-		public static bool AppMuted { get; private set; }
-
-		public static void Initialize (Context context) => Initialized = true;
-		public static void SetAppMuted (bool muted) => AppMuted = muted;
+		public static void Initialize (Context context) { }
+		public static void SetAppMuted (bool muted) { }
 	}
 
 	public class AdSize : Java.Lang.Object
@@ -125,8 +122,7 @@ namespace Xamarin.Facebook.Ads
 {
 	public static class AudienceNetworkAds
 	{
-		public static bool Initialized { get; private set; }
-		public static void Initialize (Context context) => Initialized = true;
+		public static void Initialize (Context context) { }
 	}
 
 	public static class AdSettings

@@ -28,12 +28,6 @@ namespace Android.OS
 
 	public class Handler : Java.Lang.Object
 	{
-		public bool Post (Action action)
-		{
-			AndroidSystem.Post (action);
-			return true;
-		}
-
 		public bool PostDelayed (Action action, long delayMillis)
 		{
 			AndroidSystem.Post (action);

@@ -372,7 +372,6 @@ namespace Java.Interop
 		}
 
 		public JniObjectReference PeerReference => new JniObjectReference (javaClass.Handle, JniObjectReferenceType.Global);
-		public string Name => javaClass.Name;
 		internal JavaClass Class => javaClass;
 	}
 

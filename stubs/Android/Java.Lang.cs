@@ -158,7 +158,6 @@ namespace Java.Lang
 
 		public bool BooleanValue () => (bool)Instance.Value;
 
-		public static implicit operator Boolean (bool value) => new Boolean (value);
 		public static explicit operator bool (Boolean value) => value.BooleanValue ();
 	}
 
