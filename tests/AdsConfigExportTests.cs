@@ -76,8 +76,10 @@ namespace Tests
 		[Fact]
 		public void DownloadedConfigIsKeptAndAMalformedOneIsNot ()
 		{
+			var url = System.Xml.Linq.XDocument.Load (Path.Combine (AppContext.BaseDirectory, "Resources", "values", "strings.xml")).Root
+				.Elements ("string").First (e => (string)e.Attribute ("name") == "config_url").Value;
 			var listener = new HttpListener ();
-			listener.Prefixes.Add ("http://127.0.0.1:8765/");
+			listener.Prefixes.Add (url.Substring (0, url.LastIndexOf ('/') + 1));
 			listener.Start ();
 			var served = "admob=0\nfacebook=0\naatkit=100\nreviewed=1\n";
 			Task.Run (() => {

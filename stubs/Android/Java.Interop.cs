@@ -254,8 +254,8 @@ namespace Java.Interop
 		}
 
 		/// <summary>
-		/// A virtual call made on the Java side: a managed peer that implements or overrides the
-		/// method is reached through its connector; otherwise the Java method runs.
+		/// A virtual call made on the Java side: a managed peer that implements the method (of a
+		/// Java interface) is reached through its connector; otherwise the Java method runs.
 		/// </summary>
 		public static object Call (JavaInstance self, string id, params object[] args)
 		{
@@ -275,6 +275,7 @@ namespace Java.Interop
 			throw new Java.Lang.NoSuchMethodError (javaClass.Name + "." + id);
 		}
 
+		/// <summary>The connector of the method a managed peer implements for a Java interface method.</summary>
 		static (MethodInfo Handler, Type Declaring)? FindManagedOverride (Type type, string id)
 		{
 			var dot = id.IndexOf ('.');
@@ -283,14 +284,6 @@ namespace Java.Interop
 				var m = iface.GetMethods ().FirstOrDefault (x => Matches (x, name, signature));
 				if (m != null)
 					return (ConnectorHandler (m, iface), iface);
-			}
-			for (var t = type; t != null && t != typeof (Java.Lang.Object); t = t.BaseType) {
-				var m = t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-					.FirstOrDefault (x => Matches (x, name, signature));
-				if (m == null)
-					continue;
-				var actual = type.GetMethod (m.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, m.GetParameters ().Select (p => p.ParameterType).ToArray (), null);
-				return actual != null && actual.DeclaringType != t ? (ConnectorHandler (m, t), t) : null;
 			}
 			return null;
 		}
