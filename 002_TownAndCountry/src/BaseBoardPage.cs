@@ -30,7 +30,6 @@ namespace TownAndCountry
         CustomViewGroup adContainer;
         SimpleButton nextButton;
         BoardTile heldTile;
-        bool solved;
         bool bannersPlaced;
         AdHelper.IInterstitial interstitial;
 
@@ -89,8 +88,7 @@ namespace TownAndCountry
                 if (tileStatus.TileIndex < tiles.Count)
                     tiles[tileStatus.TileIndex].Restore(tileStatus);
             }
-            solved = puzzleStatus.Solved;
-            if (solved)
+            if (puzzleStatus.Solved)
                 nextButton.Visibility = ViewStates.Visible;
 
             AppDelegate.NoLockscreenTimeoutChanged += AppDelegate_NoLockscreenTimeoutChanged;
@@ -147,7 +145,7 @@ namespace TownAndCountry
 
         protected void tile_Tapped(object sender, EventArgs e)
         {
-            if (solved)
+            if (puzzleStatus.Solved)
                 return;
             noteInputPanel.Hide();
             puzzleStatus.Add(((BoardTile)sender).Tap());
@@ -157,7 +155,7 @@ namespace TownAndCountry
 
         protected void tile_Held(object sender, EventArgs e)
         {
-            if (solved)
+            if (puzzleStatus.Solved)
                 return;
             heldTile = (BoardTile)sender;
             noteInputPanel.Show();
@@ -175,7 +173,7 @@ namespace TownAndCountry
 
         void hint_Click(object sender, EventArgs e)
         {
-            if (solved)
+            if (puzzleStatus.Solved)
                 return;
             CheckSolution(true);
             BoardChanged();
@@ -190,7 +188,6 @@ namespace TownAndCountry
 
         void Solved()
         {
-            solved = true;
             puzzleStatus.Solved = true;
             puzzleStatus.SolvedBoard = GetSolutionString();
             ProgressHelper.SolvedCount++;
@@ -258,7 +255,7 @@ namespace TownAndCountry
         {
             base.OnPause();
             AdHelper.OnPause(this);
-            AppDelegate.GameToResume = solved ? null : puzzle;
+            AppDelegate.GameToResume = puzzleStatus.Solved ? null : puzzle;
             AppDelegate.SaveMainSettings(this);
         }
 

@@ -40,8 +40,7 @@ namespace TownAndCountry
             int number;
             if (parts.Length != 2 || !Enum.TryParse(parts[0], out gameType) || !int.TryParse(parts[1], out number))
                 return null;
-            var puzzles = ProgressHelper.GetPuzzles(gameType, false);
-            return number >= 1 && number <= puzzles.Length ? new GamePuzzle(gameType, number - 1, puzzles[number - 1]) : null;
+            return ProgressHelper.GetPuzzle(gameType, number - 1);
         }
 
         public override string ToString()
