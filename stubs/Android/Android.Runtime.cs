@@ -50,16 +50,11 @@ namespace Android.Runtime
 	public struct JValue
 	{
 		internal IntPtr l;
-		internal long j;
-		internal double d;
+		internal int i;
 
-		public JValue (IntPtr value) { l = value; j = 0; d = 0; }
-		public JValue (IJavaObject value) { l = value == null ? IntPtr.Zero : value.Handle; j = 0; d = 0; }
-		public JValue (int value) { l = IntPtr.Zero; j = value; d = 0; }
-		public JValue (bool value) { l = IntPtr.Zero; j = value ? 1 : 0; d = 0; }
-		public JValue (long value) { l = IntPtr.Zero; j = value; d = 0; }
-		public JValue (float value) { l = IntPtr.Zero; j = 0; d = value; }
-		public JValue (double value) { l = IntPtr.Zero; j = 0; d = value; }
+		public JValue (IJavaObject value) { l = value == null ? IntPtr.Zero : value.Handle; i = 0; }
+		public JValue (int value) { l = IntPtr.Zero; i = value; }
+		public JValue (bool value) { l = IntPtr.Zero; i = value ? 1 : 0; }
 	}
 
 	public static class JNINativeWrapper
@@ -123,7 +118,7 @@ namespace Android.Runtime
 			var values = new List<JValue> ();
 			for (var i = 0; args != null && i < JavaVM.ParameterKinds (id).Count; i++)
 				values.Add (args [i]);
-			JavaVM.Call (JavaVM.Instance (handle), id, JavaVM.DecodeArguments (id, i => (values [i].l, values [i].j, values [i].d)));
+			JavaVM.Call (JavaVM.Instance (handle), id, JavaVM.DecodeArguments (id, i => (values [i].l, values [i].i)));
 		}
 
 		public static unsafe void CallVoidMethod (IntPtr handle, IntPtr methodId) => CallVoidMethod (handle, methodId, null);

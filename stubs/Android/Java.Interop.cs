@@ -35,15 +35,11 @@ namespace Java.Interop
 	public struct JniArgumentValue
 	{
 		internal IntPtr l;
-		internal long j;
-		internal double d;
+		internal int i;
 
-		public JniArgumentValue (IntPtr value) { l = value; j = 0; d = 0; }
-		public JniArgumentValue (int value) { l = IntPtr.Zero; j = value; d = 0; }
-		public JniArgumentValue (bool value) { l = IntPtr.Zero; j = value ? 1 : 0; d = 0; }
-		public JniArgumentValue (long value) { l = IntPtr.Zero; j = value; d = 0; }
-		public JniArgumentValue (float value) { l = IntPtr.Zero; j = 0; d = value; }
-		public JniArgumentValue (double value) { l = IntPtr.Zero; j = 0; d = value; }
+		public JniArgumentValue (IntPtr value) { l = value; i = 0; }
+		public JniArgumentValue (int value) { l = IntPtr.Zero; i = value; }
+		public JniArgumentValue (bool value) { l = IntPtr.Zero; i = value ? 1 : 0; }
 	}
 
 	/// <summary>A Java class of the stand-ins: constructor, methods and fields by "name.signature".</summary>
@@ -206,7 +202,7 @@ namespace Java.Interop
 				return methodIds [methodId].Id;
 		}
 
-		/// <summary>Arguments in a signature: I, Z, J, F, D, or an object type.</summary>
+		/// <summary>Arguments in a signature: I, Z, or an object type.</summary>
 		public static List<char> ParameterKinds (string signature)
 		{
 			var kinds = new List<char> ();
@@ -226,18 +222,15 @@ namespace Java.Interop
 		}
 
 		/// <summary>The arguments of a call by the kinds of its signature; Java strings become managed ones.</summary>
-		internal static object[] DecodeArguments (string id, Func<int, (IntPtr l, long j, double d)> raw)
+		internal static object[] DecodeArguments (string id, Func<int, (IntPtr l, int i)> raw)
 		{
 			var kinds = ParameterKinds (id);
 			var args = new object [kinds.Count];
 			for (var i = 0; i < kinds.Count; i++) {
 				var v = raw (i);
 				switch (kinds [i]) {
-				case 'I': args [i] = (int)v.j; break;
-				case 'Z': args [i] = v.j != 0; break;
-				case 'J': args [i] = v.j; break;
-				case 'F': args [i] = (float)v.d; break;
-				case 'D': args [i] = v.d; break;
+				case 'I': args [i] = v.i; break;
+				case 'Z': args [i] = v.i != 0; break;
 				default: args [i] = FromJava (Deref (v.l)); break;
 				}
 			}
@@ -397,7 +390,7 @@ namespace Java.Interop
 			var values = new List<JniArgumentValue> ();
 			for (var i = 0; args != null && i < JavaVM.ParameterKinds (id).Count; i++)
 				values.Add (args [i]);
-			return JavaVM.DecodeArguments (id, i => (values [i].l, values [i].j, values [i].d));
+			return JavaVM.DecodeArguments (id, i => (values [i].l, values [i].i));
 		}
 
 		internal static JniObjectReference Return (object value)
@@ -458,7 +451,6 @@ namespace Java.Interop
 
 		public unsafe void InvokeVoidMethod (string id, JniArgumentValue* parameters) => Invoke (id, parameters);
 		public unsafe bool InvokeBooleanMethod (string id, JniArgumentValue* parameters) => (bool)Invoke (id, parameters);
-		public unsafe int InvokeInt32Method (string id, JniArgumentValue* parameters) => (int)Invoke (id, parameters);
 		public unsafe JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* parameters) => JniPeerMembers.Return (Invoke (id, parameters));
 	}
 
