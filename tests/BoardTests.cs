@@ -103,7 +103,9 @@ namespace Tests
 		[Fact]
 		public void ListSwitchesGameTypesAndOpensAPuzzle ()
 		{
-			var output = HostRun.Program (HostRun.NewDataDirectory (), "tap Puzzles", "tap City Planner", "screen", "tap City Planner 2", "screen");
+			var data = HostRun.NewDataDirectory ();
+			HostRun.Program (data, "tap Puzzles", "tap City Planner");
+			var output = HostRun.Program (data, "tap Puzzles", "screen", "tap City Planner 2", "screen");
 			Assert.Contains ("\"City Planner 3\"", output);
 			Assert.Contains ("activity: CityPlannerBoardPage", output);
 			Assert.Contains ("\"City Planner 2\"", output.Substring (output.IndexOf ("activity: CityPlannerBoardPage")));
@@ -115,7 +117,9 @@ namespace Tests
 			var data = HostRun.NewDataDirectory ();
 			var puzzle = Puzzle ("Skyscrapers", 1);
 			var tiles = Tiles (HostRun.Program (data, Open ("Skyscrapers", 1)), "Skyscrapers", 4);
-			HostRun.Program (data, Open ("Skyscrapers", 1).Concat (new [] { "tap #" + tiles [0], "tap #" + tiles [0], "hold #" + tiles [1], "tap ?", "back", "screen" }).ToArray ());
+			var notes = HostRun.Program (data, Open ("Skyscrapers", 1).Concat (new [] { "tap #" + tiles [0], "tap #" + tiles [0], "hold #" + tiles [1], "screen", "tap ?", "back", "screen" }).ToArray ());
+			Assert.Contains ("SimpleButton \"4\"", notes);
+			Assert.DoesNotContain ("SimpleButton \"5\"", notes);
 			var output = HostRun.Program (data, "screen", "tap Resume Skyscrapers 1", "screen");
 			Assert.Contains ("\"Resume Skyscrapers 1\"", output);
 			var board = output.Substring (output.IndexOf ("activity: SkyscrapersBoardPage"));
@@ -141,14 +145,33 @@ namespace Tests
 		}
 
 		[Fact]
-		public void InvertTapOrderPutsTheTentFirst ()
+		public void InvertTapOrderPutsTheTentFirstAndKeepsSavedBoards ()
 		{
 			var data = HostRun.NewDataDirectory ();
 			var puzzle = Puzzle ("Tents", 2);
 			var tiles = Tiles (HostRun.Program (data, Open ("Tents", 2)), "Tents", 7);
-			var output = HostRun.Program (data, new [] { "tap Settings", "tap Invert Tap Order", "back" }.Concat (Open ("Tents", 2))
-				.Concat (TapCommands (tiles, Taps ("Tents", puzzle, true))).ToArray ());
+			int tent = puzzle [3].IndexOf ('C'), dot = puzzle [3].IndexOf ('.');
+			HostRun.Program (data, Open ("Tents", 2).Concat (new [] { "tap #" + tiles [tent], "tap #" + tiles [tent], "tap #" + tiles [dot] }).ToArray ());
+			var taps = Taps ("Tents", puzzle, true);
+			taps.Remove (tent);
+			var output = HostRun.Program (data, new [] { "tap Settings", "tap Invert Tap Order", "back", "tap Puzzles", "tap Tents 2 - started", "screen" }
+				.Concat (TapCommands (tiles, taps)).ToArray ());
+			var board = output.Substring (output.IndexOf ("activity: BigTentsBoardPage"));
+			Assert.EndsWith ("drew: image TileContent_tent", Tile (board, tiles [tent]));
+			Assert.EndsWith ("drew: text •", Tile (board, tiles [dot]));
 			Assert.Contains ("toast: Solved !", output);
+		}
+
+		[Fact]
+		public void CityPlannerDrawsTheDotAndNotesAsText ()
+		{
+			var data = HostRun.NewDataDirectory ();
+			var tiles = Tiles (HostRun.Program (data, Open ("City Planner", 1)), "City Planner", 4);
+			var output = HostRun.Program (data, Open ("City Planner", 1).Concat (new [] { "tap #" + tiles [1], "hold #" + tiles [2], "tap H", "screen" }).ToArray ());
+			var board = output.Substring (output.LastIndexOf ("activity:"));
+			Assert.DoesNotContain ("error:", output);
+			Assert.EndsWith ("drew: text •", Tile (board, tiles [1]));
+			Assert.EndsWith ("drew: text H", Tile (board, tiles [2]));
 		}
 
 		[Fact]
@@ -157,11 +180,12 @@ namespace Tests
 			var data = HostRun.NewDataDirectory ();
 			var puzzle = Puzzle ("Sumscrapers", 3);
 			var tiles = Tiles (HostRun.Program (data, Open ("Sumscrapers", 3)), "Sumscrapers", 5);
-			var output = HostRun.Program (data, Open ("Sumscrapers", 3).Concat (TapCommands (tiles, Taps ("Sumscrapers", puzzle)))
-				.Concat (new [] { "tap #" + tiles [0], "screen" }).ToArray ());
+			var output = HostRun.Program (data, new [] { "tap Puzzles", "tap Skyscrapers", "tap Skyscrapers 1", "back", "back" }.Concat (Open ("Sumscrapers", 3))
+				.Concat (TapCommands (tiles, Taps ("Sumscrapers", puzzle))).Concat (new [] { "tap #" + tiles [0], "screen" }).ToArray ());
 			Assert.Contains ("toast: Solved !", output);
 			Assert.EndsWith ("drew: text " + puzzle [4] [0], Tile (output.Substring (output.LastIndexOf ("activity:")), tiles [0]));
 			Assert.Contains ("drew: text 13", output);
+			Assert.Contains ("\"Resume Skyscrapers 1\"", HostRun.Program (data, "screen"));
 		}
 
 		[Theory]

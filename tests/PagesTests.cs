@@ -49,7 +49,7 @@ namespace Tests
 		{
 			var data = HostRun.NewDataDirectory ();
 			var screen = HostRun.Program (data, "tap Settings", "screen");
-			var output = HostRun.Program (data, "tap Settings", "screen", "tap #" + Number (screen, "Button \"1\""), "set #" + Number (screen, "SeekBar") + " 80",
+			var output = HostRun.Program (data, "tap Settings", "screen", "tap #" + Number (screen, "Button \"1\""), "set #" + Number (screen, "SeekBar") + " 53",
 				"tap No Screen Timeout", "tap #" + (int.Parse (Number (screen, "Notes Colour\"")) + 2), "tap Invert Tap Order", "tap Disable Hints",
 				"tap I like Fireworks !", "tap ...and music !", "tap Play Games Services (coming up)", "screen", "tap Parks Landscapes");
 			Assert.Contains ("sound: 29393__soundmaker3__btn213 (volume 0.5)", output);
@@ -59,7 +59,7 @@ namespace Tests
 			output = HostRun.Program (data, "install com.ixvelor.parkslandscapes", "tap Settings", "screen", "tap Parks Landscapes", "back", "tap Puzzles", "tap Tents 1", "screen");
 			Assert.Contains ("intent: action=android.intent.action.MAIN package=com.ixvelor.parkslandscapes", output);
 			Assert.Contains ("Button \"2\"", output);
-			Assert.Contains ("SeekBar 80/100", output);
+			Assert.Contains ("SeekBar 53/100", output);
 			Assert.Equal (4, Regex.Matches (output, @"CheckBox \[x\]").Count);
 			Assert.Contains ("activity: BigTentsBoardPage (screen kept on)", output);
 			Assert.DoesNotContain ("\"Hint\"", output);

@@ -191,7 +191,8 @@ namespace TownAndCountry
             puzzleStatus.Solved = true;
             puzzleStatus.SolvedBoard = GetSolutionString();
             ProgressHelper.SolvedCount++;
-            AppDelegate.GameToResume = null;
+            if (AppDelegate.GameToResume?.FullName == puzzle.FullName)
+                AppDelegate.GameToResume = null;
             AppDelegate.SaveMainSettings(this);
             nextButton.Visibility = ViewStates.Visible;
             Helpers.ShowAlert(this, "Solved !");
@@ -255,7 +256,11 @@ namespace TownAndCountry
         {
             base.OnPause();
             AdHelper.OnPause(this);
-            AppDelegate.GameToResume = puzzleStatus.Solved ? null : puzzle;
+            // A solved puzzle clears the one to resume only when it is that one.
+            if (!puzzleStatus.Solved)
+                AppDelegate.GameToResume = puzzle;
+            else if (AppDelegate.GameToResume?.FullName == puzzle.FullName)
+                AppDelegate.GameToResume = null;
             AppDelegate.SaveMainSettings(this);
         }
 

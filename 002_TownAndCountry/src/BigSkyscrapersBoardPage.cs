@@ -22,12 +22,11 @@ namespace TownAndCountry
 
             var size = boardSize + 2;
 
-            // The note characters are built here, but this page never assigns them to
-            // noteInputPanel.
             string availableNoteChars = " ";
             for (int i = 0; i < boardSize; i++)
                 availableNoteChars += (i + 1).ToString();
             availableNoteChars += "?";
+            noteInputPanel.AvailableNoteChars = availableNoteChars;
 
             tileWidth = (float)MiddleBarView.Frame.Width / size;
 

@@ -44,20 +44,23 @@ namespace TownAndCountry
     }
 
     /// <summary>
-    /// What a change did to a tile: the tile, the content it shows now and its note; replayed in
-    /// order, these give the board back.
+    /// What a change did to a tile: the tile, the content it shows now (by its type and text, so
+    /// the order the contents were added in doesn't matter) and its note; replayed in order,
+    /// these give the board back.
     /// </summary>
     public class TileStatus
     {
-        public TileStatus(int tileIndex, int contentIndex, string note)
+        public TileStatus(int tileIndex, BoardTileContentType contentType, string contentText, string note)
         {
             TileIndex = tileIndex;
-            ContentIndex = contentIndex;
+            ContentType = contentType;
+            ContentText = contentText ?? "";
             Note = note;
         }
 
         public int TileIndex { get; }
-        public int ContentIndex { get; }
+        public BoardTileContentType ContentType { get; }
+        public string ContentText { get; }
         public string Note { get; }
     }
 
@@ -213,8 +216,9 @@ namespace TownAndCountry
 
         public void Restore(TileStatus tileStatus)
         {
-            if (tileStatus.ContentIndex >= 0 && tileStatus.ContentIndex < contents.Count)
-                Select(tileStatus.ContentIndex, tileStatus.Note);
+            int index = contents.FindIndex(c => c.Type == tileStatus.ContentType && (c.Text ?? "") == tileStatus.ContentText);
+            if (index >= 0)
+                Select(index, tileStatus.Note);
         }
 
         TileStatus Select(int index, string noteText)
@@ -222,7 +226,7 @@ namespace TownAndCountry
             currentIndex = index;
             note = noteText ?? "";
             Invalidate();
-            return new TileStatus(Index, currentIndex, note);
+            return new TileStatus(Index, contents[currentIndex].Type, contents[currentIndex].Text, note);
         }
 
         public void SetBorder(Thickness thickness)
@@ -305,7 +309,7 @@ namespace TownAndCountry
             switch (content.Type)
             {
                 case BoardTileContentType.EmptySure:
-                    DrawTextBlock(canvas, new BoardTileContent { Text = "•", Brush = content.Brush });
+                    DrawText(canvas, new BoardTileContent { Text = "•", Brush = content.Brush });
                     break;
                 case BoardTileContentType.Image:
                     var image = GetContentImage(content.ImageFile);
@@ -318,12 +322,21 @@ namespace TownAndCountry
                     break;
                 case BoardTileContentType.Note:
                     if (note.Length > 0)
-                        DrawTextBlock(canvas, new BoardTileContent { Text = note, Brush = ContentBrush.Accent }, accentColour);
+                        DrawText(canvas, new BoardTileContent { Text = note, Brush = ContentBrush.Accent }, accentColour);
                     break;
             }
         }
 
+        /// <summary>
+        /// Draws a fixed text; a page's tile may draw it another way. The dot and the notes are
+        /// always drawn as text.
+        /// </summary>
         protected virtual void DrawTextBlock(Canvas canvas, BoardTileContent content, Color? overrideColour = null)
+        {
+            DrawText(canvas, content, overrideColour);
+        }
+
+        void DrawText(Canvas canvas, BoardTileContent content, Color? overrideColour = null)
         {
             if (string.IsNullOrWhiteSpace(content.Text))
                 return;

@@ -73,6 +73,12 @@ namespace TownAndCountry
             ShowGameType(gameType);
         }
 
+        protected override void OnPause()
+        {
+            base.OnPause();
+            AppDelegate.SaveMainSettings(this);
+        }
+
         void ShowGameType(GameType type)
         {
             gameType = type;

@@ -82,7 +82,8 @@ namespace TownAndCountry
                 foreach (var tile in tiles)
                 {
                     writer.Write(tile.TileIndex);
-                    writer.Write(tile.ContentIndex);
+                    writer.Write((int)tile.ContentType);
+                    writer.Write(tile.ContentText);
                     writer.Write(tile.Note ?? "");
                 }
                 writer.Flush();
@@ -99,7 +100,7 @@ namespace TownAndCountry
                 status.SolvedBoard = reader.ReadString();
                 var count = reader.ReadInt32();
                 for (int i = 0; i < count; i++)
-                    status.tiles.Add(new TileStatus(reader.ReadInt32(), reader.ReadInt32(), reader.ReadString()));
+                    status.tiles.Add(new TileStatus(reader.ReadInt32(), (BoardTileContentType)reader.ReadInt32(), reader.ReadString(), reader.ReadString()));
             }
             return status;
         }

@@ -147,7 +147,7 @@ namespace TownAndCountry
 						        ((SettingsListViewCheckItem)convertView).Checked = AppDelegate.ILikeFireworks;
 							break;
 						case SettingsItem.SettingType.Slider:
-							((SettingsListViewSliderItem)convertView).PercentValue = (int)(AppDelegate.Volume * 100);
+							((SettingsListViewSliderItem)convertView).PercentValue = (int)Math.Round (AppDelegate.Volume * 100);
 							break;
 						case SettingsItem.SettingType.CycleColour:
 							((SettingsListViewCycleColourItem)convertView).SelectedIndex = AppDelegate.AccentBrushIndex;
