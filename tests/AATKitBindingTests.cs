@@ -50,6 +50,7 @@ namespace Tests
 			var configuration = Configuration (true);
 			configuration.InitialRules = "rules";
 			wrapper.Init (App, recorder, configuration);
+			wrapper.AatkitUnknownBundleId ();
 			Answers ();
 			Assert.True (AATKitHelper.IsInitialized);
 			Assert.Equal (new [] { "rules False", "consentNeedsUI" }, recorder.Calls);

@@ -66,11 +66,26 @@ namespace Tests
 			var screen2 = HostRun.Program (HostRun.NewDataDirectory (), "tap Puzzles", "tap Tents", "tap Tents 2", "screen");
 			var output = HostRun.Program (HostRun.NewDataDirectory (), openTents.Concat (new [] { "screen" }).Concat (SolveTents (1, screen1)).ToArray ());
 			Assert.Equal (3, AdLines (output).Count (l => l.Contains ("interstitial no fill") || l.Contains ("TC_Android_Interstitial no ad")));
-			output = HostRun.Program (HostRun.NewDataDirectory (), new [] { "ads fill" }.Concat (openTents).Concat (new [] { "screen" }).Concat (SolveTents (1, screen1))
+			output = HostRun.Program (DataWithConfig ("admob=100\nfacebook=0\naatkit=0"), new [] { "ads fill" }.Concat (openTents).Concat (new [] { "screen" }).Concat (SolveTents (1, screen1))
 				.Concat (new [] { "tap Just fireworks !", "tap Solved ! Next puzzle", "screen" }).Concat (SolveTents (2, screen2)).ToArray ());
 			Assert.Equal (2, Regex.Matches (output, "toast: Solved !").Count);
+			Assert.Equal (2, Regex.Matches (output, "ad: AdMob banner loaded").Count);
+			Assert.Matches (@"CustomImageView\n\s*#\d+ AdView\n[a-z]", output.Substring (output.IndexOf ("\"Tents 2\"")));
 			Assert.Single (AdLines (output), l => l.EndsWith ("shown"));
 			Assert.DoesNotContain (AdLines (output.Substring (output.LastIndexOf ("toast: Solved !"))), l => l.Contains ("nterstitial"));
+		}
+
+		[Fact]
+		public void AATKitIsTriedAgainOnALaterLevel ()
+		{
+			var screen1 = HostRun.Program (HostRun.NewDataDirectory (), openTents.Concat (new [] { "screen" }).ToArray ());
+			var screen2 = HostRun.Program (HostRun.NewDataDirectory (), "tap Puzzles", "tap Tents", "tap Tents 2", "screen");
+			var output = HostRun.Program (DataWithConfig ("admob=0\nfacebook=0\naatkit=100"), new [] { "ads fill" }.Concat (openTents).Concat (new [] { "screen" })
+				.Concat (SolveTents (1, screen1)).Concat (new [] { "tap Just fireworks !", "back", "ads nofill", "tap Tents 2", "screen" }).Concat (SolveTents (2, screen2)).ToArray ());
+			var level2 = AdLines (output.Substring (output.IndexOf ("toast: Please note")));
+			Assert.Equal ("ad: AATKit TC_Android_Banner no ad", level2 [0]);
+			Assert.Contains ("ad: AATKit TC_Android_Interstitial no ad", level2);
+			Assert.Equal (3, level2.Count (l => l.Contains ("nterstitial")));
 		}
 
 		[Fact]

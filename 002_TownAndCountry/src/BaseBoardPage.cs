@@ -221,7 +221,6 @@ namespace TownAndCountry
             if (interstitial != null)
             {
                 interstitial.ShowAd();
-                interstitial = null;
             }
             var next = ProgressHelper.GetPuzzle(gameType, SelectedLevel + 1);
             if (next != null)
@@ -267,8 +266,13 @@ namespace TownAndCountry
         protected override void OnDestroy()
         {
             AppDelegate.NoLockscreenTimeoutChanged -= AppDelegate_NoLockscreenTimeoutChanged;
-            AdHelper.DestroyAdBanners();
-            AdHelper.DestroyInterstitialsQueue();
+            interstitial?.Dispose();
+            // A page opened since (by Next, before this one goes) owns the banners and the queue.
+            if (AdHelper.AdViewContainer == adContainer)
+            {
+                AdHelper.DestroyAdBanners();
+                AdHelper.DestroyInterstitialsQueue();
+            }
             base.OnDestroy();
         }
     }

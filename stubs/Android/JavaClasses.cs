@@ -69,7 +69,7 @@ namespace Java.Interop
 			public int Id;
 			public string Name;
 			public string Size;
-			public bool AutoReload, HasAd;
+			public bool AutoReload, HasAd, Loading;
 			public Android.Views.View View;
 			public Dictionary<object, object> TargetingInfo;
 			public bool IsFullscreen => Size == "Fullscreen" || Size == "Rewarded";
@@ -141,11 +141,14 @@ namespace Java.Interop
 			w.Methods ["hasAdForPlacement.(I)Z"] = (self, a) => P (self, a [0])?.HasAd ?? false;
 			w.Methods ["reloadPlacement.(I)Z"] = (self, a) => Load (self, P (self, a [0]));
 			w.Methods ["reloadPlacement.(IZ)Z"] = (self, a) => Load (self, P (self, a [0]));
+			// Started anew while on, the placement loads again on the next tick of its interval,
+			// unless a load is still on its way.
 			w.Methods ["startPlacementAutoReload.(I)V"] = (self, a) => {
 				var p = P (self, a [0]);
-				if (p != null && !p.AutoReload) {
+				if (p != null) {
 					p.AutoReload = true;
-					Load (self, p);
+					if (!p.Loading)
+						Load (self, p);
 				}
 				return null;
 			};
@@ -194,7 +197,7 @@ namespace Java.Interop
 			w.Methods ["aatkitVersion.()Ljava/lang/String;"] = (self, a) => Version;
 			w.Methods ["aatkitDebugInfo.()Ljava/lang/String;"] = (self, a) => DebugInfo (S (self));
 
-			// The callbacks: the SDK calls them on the wrapper, which hands them to the delegate.
+			// The callbacks: the SDK calls them on the wrapper, which hands those the delegate declares on to it.
 			foreach (var callback in new [] { "aatkitHaveAd.(I)V", "aatkitNoAd.(I)V", "aatkitObtainedAdRules.(Z)V", "aatkitPauseForAd.(I)V",
 				"aatkitResumeAfterAd.(I)V", "aatkitShowingEmpty.(I)V", "aatkitUnknownBundleId.()V", "aatkitUserEarnedIncentive.(I)V" }) {
 				var id = callback;
@@ -268,7 +271,9 @@ namespace Java.Interop
 		{
 			if (p == null)
 				return false;
+			p.Loading = true;
 			StandIns.AndroidSystem.Post (() => {
+				p.Loading = false;
 				p.HasAd = StandIns.Ads.Fill;
 				StandIns.HostLog.Print ("ad: AATKit " + p.Name + (p.HasAd ? " have ad" : " no ad"));
 				if (p.HasAd) {
@@ -302,10 +307,17 @@ namespace Java.Interop
 			return true;
 		}
 
+		/// <summary>The methods that AATKitWrapper$Delegate declares; the wrapper's other callbacks stay with it.</summary>
+		static readonly string[] delegateMethods = {
+			"aatkitHaveAd.(I)V", "aatkitHaveAdForPlacementWithBannerView.(ILcom/talmeto/aatkit_xamarin_wrapper/MultiSizeBanner;)V",
+			"aatkitManagedConsentCompletion.()V", "aatkitManagedConsentNeedsUserInterface.()V", "aatkitNoAd.(I)V", "aatkitObtainedAdRules.(Z)V",
+			"aatkitPauseForAd.(I)V", "aatkitResumeAfterAd.(I)V", "aatkitShowingEmpty.(I)V", "aatkitUserEarnedIncentive.(I)V",
+		};
+
 		static object Notify (JavaInstance self, string id, params object[] args)
 		{
 			var target = S (self).Delegate;
-			if (target != null)
+			if (target != null && delegateMethods.Contains (id))
 				JavaVM.Call (target, id, args);
 			return null;
 		}
