@@ -175,6 +175,20 @@ namespace Tests
 		}
 
 		[Fact]
+		public void CityPlannerKeepsItsImagesWhenAnEarlierPageIsReleased ()
+		{
+			HostRun.InProcess ("tap Puzzles", "tap City Planner", "tap City Planner 1");
+			var first = StandIns.AndroidSystem.Current;
+			HostRun.InProcess ("back", "tap City Planner 2");
+			// The garbage collector releases the page that went back while the next one is shown.
+			first.Dispose ();
+			var output = HostRun.InProcess ("screen", "back", "back");
+			Assert.Contains ("activity: CityPlannerBoardPage", output);
+			Assert.Contains ("drew: image TileContent_", output);
+			Assert.DoesNotContain ("error:", output);
+		}
+
+		[Fact]
 		public void SolvedPuzzleIsNotChangedByTaps ()
 		{
 			var data = HostRun.NewDataDirectory ();

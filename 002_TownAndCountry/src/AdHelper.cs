@@ -1075,17 +1075,20 @@ namespace TownAndCountry
 
             /// <summary>
             /// Show is requested even without a fill. The result is the fill flag from before the
-            /// call, and auto reload is stopped so the placement does not reload after showing.
+            /// call, which is then cleared as the ad is used up, and auto reload is stopped so the
+            /// placement does not reload after showing.
             /// As for the other networks, only a showing resets the interval timer.
             /// </summary>
             public bool ShowAd()
             {
                 aaBinding.ShowPlacement(aaInterstitialString);
                 aaBinding.StopPlacementAutoReload(aaInterstitialString);
-                if (HasLoaded)
+                var shown = HasLoaded;
+                HasLoaded = false;
+                if (shown)
                     LastInterstitialShownTime = DateTime.UtcNow;
 
-                return HasLoaded;
+                return shown;
             }
 
             /// <summary>

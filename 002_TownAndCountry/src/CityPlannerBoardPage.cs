@@ -28,14 +28,15 @@ namespace TownAndCountry
         {
             base.OnCreate(savedInstanceState);
             // The images are static and shared by every CityPlanner tile, so they must exist
-            // before any tile is drawn; CreateImages returns early if they were already loaded.
+            // before any tile is drawn; CreateImages counts this page and returns early if they
+            // were already loaded.
             CityPlannerBoardTile.CreateImages(this);
         }
 
         protected override void Dispose(bool disposing)
         {
-            // Releases the shared static images; any CityPlanner tile drawn after this would index
-            // a null array.
+            // Releases this page's hold on the shared static images; the last page to go
+            // disposes them.
             CityPlannerBoardTile.DestroyImages();
             base.Dispose(disposing);
         }
@@ -240,6 +241,7 @@ namespace TownAndCountry
     class CityPlannerBoardTile : BoardTile
     {
         static Drawable[] images;
+        static int imageUsers;
 
         public CityPlannerBoardTile(Context context, float side, int index)
             : base(context, side, index)
@@ -304,6 +306,7 @@ namespace TownAndCountry
 
         internal static void CreateImages(Context context)
         {
+            imageUsers++;
             if (images != null)
                 return;
             images = new Drawable[7];
@@ -318,6 +321,8 @@ namespace TownAndCountry
 
         internal static void DestroyImages()
         {
+            if (--imageUsers > 0)
+                return;
             for (int i = 0; i < images.Length; i++)
                 images[i].Dispose();
             images = null;

@@ -155,10 +155,15 @@ namespace TownAndCountry {
 		{
 			AssetManager assets = Application.Context.Assets;
 			AssetFileDescriptor afd = assets.OpenFd (fileName);
-			if (soundPoolOverride == null) {
-				return soundPool.Load (afd, 1);
-			} else {
-				return soundPoolOverride.Load (afd, 1);
+			try {
+				if (soundPoolOverride == null) {
+					return soundPool.Load (afd, 1);
+				} else {
+					return soundPoolOverride.Load (afd, 1);
+				}
+			} finally {
+				// The pool has taken the sound once Load returns.
+				afd.Close ();
 			}
 		}
 

@@ -387,6 +387,12 @@ namespace TownAndCountry
 			AppDelegate.SaveMainSettings (this);
 		}
 
+		protected override void OnDestroy ()
+		{
+			AppDelegate.NoLockscreenTimeoutChanged -= SettingsPage_NoScreenTimeoutChanged;
+			base.OnDestroy ();
+		}
+
 		/// <summary>
 		/// These constants are row positions in the arrays above, not setting ids; inserting a row
 		/// means shifting them all.

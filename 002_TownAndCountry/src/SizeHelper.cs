@@ -59,7 +59,7 @@ namespace TownAndCountry
             ScreenWidth = size.X;
             ScreenHeight = size.Y;
             AspectRatio = (float)ScreenHeight / (float)ScreenWidth;
-            if (AspectRatio < 0)
+            if (AspectRatio < 1)
             {
                 AspectRatio = (float)ScreenWidth / (float)ScreenHeight;
             }
