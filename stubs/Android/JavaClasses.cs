@@ -46,7 +46,7 @@ namespace Java.Interop
 		}
 	}
 
-	/// <summary>The Java side of AATKit as the binding in 001_Com calls it.</summary>
+	/// <summary>The Java side of AATKit as the binding in Com calls it.</summary>
 	static class AATKitJava
 	{
 		const string Package = "com/talmeto/aatkit_xamarin_wrapper/";
