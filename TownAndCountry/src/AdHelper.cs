@@ -231,7 +231,7 @@ namespace TownAndCountry
                     }
                 }
 
-                staticBanner.LayoutParameters = new RelativeLayout.LayoutParams((int)ViewGroup.LayoutParams.MatchParent, (int)ViewGroup.LayoutParams.MatchParent);
+                staticBanner.LayoutParameters = new RelativeLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
                 staticBanner.SetScaleType(ImageView.ScaleType.FitCenter);
 
             }
@@ -477,7 +477,7 @@ namespace TownAndCountry
 
             public void Place()
             {
-                RelativeLayout.LayoutParams layoutParams = new RelativeLayout.LayoutParams((int)ViewGroup.LayoutParams.MatchParent, (int)ViewGroup.LayoutParams.MatchParent);
+                RelativeLayout.LayoutParams layoutParams = new RelativeLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
                      
                 adView.LayoutParameters = layoutParams;
 
@@ -662,7 +662,7 @@ namespace TownAndCountry
 
                     fbAdView.AdLoaded += FbAd_AdLoaded;
                     fbAdView.Error += FbAd_Error;
-                    RelativeLayout.LayoutParams layoutParameters = new RelativeLayout.LayoutParams((int)ViewGroup.LayoutParams.MatchParent, (int)ViewGroup.LayoutParams.MatchParent);
+                    RelativeLayout.LayoutParams layoutParameters = new RelativeLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
                     fbAdView.LayoutParameters = layoutParameters;
                 }
                 catch (System.Exception e)
@@ -980,7 +980,7 @@ namespace TownAndCountry
                 // Example: screen height 1920, container Y 1700 and height 150 gives
                 // -1920+1700+150 = -70, so the bottom-centred banner moves up 70 pixels to sit on
                 // the container's bottom edge.
-                int offsetY = - SizeHelper.ScreenHeight  + ((CustomViewGroup)(object)AdViewContainer).Position.Y + ((CustomViewGroup)(object)AdViewContainer).Frame.Height;
+                int offsetY = - SizeHelper.ScreenHeight  + ((CustomViewGroup)AdViewContainer).Position.Y + ((CustomViewGroup)AdViewContainer).Frame.Height;
                 aaBinding.SetPlacementAlignmentWithOffset(aaBannerString, IAATKitBannerAlignment.BottomCenter, 0, offsetY);
             }
 

@@ -264,13 +264,13 @@ namespace TownAndCountry
             {
                 if (content.ImageInTopLeftCorner == true)
                 {
-                    bounds = new Rect(0, 0, (int)((float)Bounds.Width * content.ImageZoom), (int)((float)Bounds.Height * content.ImageZoom));
+                    bounds = new Rect(0, 0, (int)(Bounds.Width * content.ImageZoom), (int)(Bounds.Height * content.ImageZoom));
                 }
                 else
                 {
-                    bounds = new Rect((int)(((float)Bounds.Width - ((float)Bounds.Width) * content.ImageZoom) / 2f), (int)(((float)Bounds.Height - ((float)Bounds.Height) * content.ImageZoom) / 2f), 0, 0);
-                    bounds.Right = bounds.Left + (int)((float)Bounds.Width * content.ImageZoom);
-                    bounds.Bottom = bounds.Top + (int)((float)Bounds.Height * content.ImageZoom);
+                    bounds = new Rect((int)((Bounds.Width - Bounds.Width * content.ImageZoom) / 2f), (int)((Bounds.Height - Bounds.Height * content.ImageZoom) / 2f), 0, 0);
+                    bounds.Right = bounds.Left + (int)(Bounds.Width * content.ImageZoom);
+                    bounds.Bottom = bounds.Top + (int)(Bounds.Height * content.ImageZoom);
                 }
             }
             else if (content == backgroundContent && BackgroundImageAsNotation == true)

@@ -394,7 +394,7 @@ namespace TownAndCountry {
 			// Width of each side column next to the big button. It must be computed after
 			// CreateBigButton has set bigButtonSide, which is why LaunchMainPage creates the big
 			// button first.
-			float side = ((float)SizeHelper.ScreenWidth - (float)bigButtonSide) / 2f;
+			float side = (SizeHelper.ScreenWidth - bigButtonSide) / 2f;
 			totalLabel = LabelHelper.CreateLabel (this, "" + AppDelegate.TotalGameCount.ToString () + "\nPuzzles", FontHelpers.TinyFont10);
 			solvedLabel = LabelHelper.CreateLabel (this, "" + ProgressHelper.SolvedCount + "\nSolved", FontHelpers.TinyFont10);
 			solvedLabel.Click += solvedLabel_Click;
@@ -480,7 +480,7 @@ namespace TownAndCountry {
 			myButton.BorderWidth = 3;
 			// Every button starts just above the top edge at y = -60 units and is animated into
 			// place later.
-			myButton.FrameF = new RectangleF ((float)SizeHelper.ValueOfWidth (40), SizeHelper.ValueOfHeight (-60), (float)(SizeHelper.ScreenWidth - SizeHelper.ValueOfWidth (80)), (float)SizeHelper.ValueOfHeight (60));
+			myButton.FrameF = new RectangleF (SizeHelper.ValueOfWidth (40), SizeHelper.ValueOfHeight (-60), SizeHelper.ScreenWidth - SizeHelper.ValueOfWidth (80), SizeHelper.ValueOfHeight (60));
 			myButton.SetRoundBorder (Roundness.Round);
 			if (index == moreGamesButtonIndex) {
 				Android.Widget.RelativeLayout.LayoutParams reLayout = (Android.Widget.RelativeLayout.LayoutParams)myButton.LayoutParameters;
@@ -615,7 +615,7 @@ namespace TownAndCountry {
 				"Solved puzzles",
 				() => {
 					ProgressHelper.ReloadSolvedPuzzles();
-					(solvedLabel as TextView).Text = "" + ProgressHelper.SolvedCount + "\nSolved";
+					solvedLabel.Text = "" + ProgressHelper.SolvedCount + "\nSolved";
 					AppDelegate.SaveMainSettings(this);
 				}, null, "Yes", "No");
 		}

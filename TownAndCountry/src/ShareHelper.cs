@@ -22,8 +22,8 @@ namespace TownAndCountry
             try
             {
                 // The same package that Facebook() sends to.
-                var info = Android.App.Application.Context.PackageManager.GetApplicationInfo("com.facebook.katana", 0);
-                CanFacebook = true; ;
+                Android.App.Application.Context.PackageManager.GetApplicationInfo("com.facebook.katana", 0);
+                CanFacebook = true;
             }
             catch (PackageManager.NameNotFoundException)
             {

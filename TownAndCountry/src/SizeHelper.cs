@@ -58,10 +58,10 @@ namespace TownAndCountry
             display.GetSize(size);
             ScreenWidth = size.X;
             ScreenHeight = size.Y;
-            AspectRatio = (float)ScreenHeight / (float)ScreenWidth;
+            AspectRatio = (float)ScreenHeight / ScreenWidth;
             if (AspectRatio < 1)
             {
-                AspectRatio = (float)ScreenWidth / (float)ScreenHeight;
+                AspectRatio = (float)ScreenWidth / ScreenHeight;
             }
             SmallAspectRatio = AspectRatio < 1.5;
 
