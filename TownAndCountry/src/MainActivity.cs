@@ -297,7 +297,7 @@ namespace TownAndCountry {
 			var layout = FindViewById<RelativeLayout> (Resource.Id.contentView);
 			layout.SetBackgroundColor (AppDelegate.BackgroundBrush);
 			CreateBigButton ();
-			for (int i = 0; i < 5; i++) {
+			for (int i = 0; i < roundButtons.Length; i++) {
 				CreateButton (i);
 			}
 			CreateLabels ();
@@ -516,7 +516,7 @@ namespace TownAndCountry {
 				NavigationHelpers.GoToSettingsPage (this);
 			} else if (sender == roundButtons [3]) {
 				NavigationHelpers.GoToInfoPage (this);
-			} else if (sender == roundButtons[4]) {
+			} else if (sender == roundButtons[moreGamesButtonIndex]) {
 				NavigationHelpers.OpenMoreGamesPage(this);
 			}
 		}

@@ -110,9 +110,9 @@ namespace TownAndCountry
 								convertView = cac;
 								break;
 							case SettingsItem.SettingType.CycleText:
-							    // Only row 3 gets a CycleText view; any other CycleText row would
-							    // leave convertView null and fail at the cast below.
-							    if (position == 3)
+							    // Only the clickIndex row gets a CycleText view; any other CycleText
+							    // row would leave convertView null and fail at the cast below.
+							    if (position == clickIndex)
 							    {
 							        var cv2 = new SettingsListViewCycleTextItem (Context, clickSoundNames, 100);
 							        cv2.ButtonClicked += cClick_ButtonClicked;
@@ -133,17 +133,17 @@ namespace TownAndCountry
 					switch(type)
 					{
 						case SettingsItem.SettingType.Checkbox:
-							if(s.Index == 2)
+							if(s.Index == themeIndex)
 								((SettingsListViewCheckItem)convertView).Checked = AppDelegate.LightTheme;
-						    else if (s.Index == 5)
+						    else if (s.Index == noLockscreenIndex)
 						        ((SettingsListViewCheckItem)convertView).Checked = AppDelegate.NoLockscreenTimeout;
-						    else if (s.Index == 7)
+						    else if (s.Index == invertTapIndex)
 						        ((SettingsListViewCheckItem)convertView).Checked = AppDelegate.InvertTapOrder;
-						    else if (s.Index == 8)
+						    else if (s.Index == hintsIndex)
 						        ((SettingsListViewCheckItem)convertView).Checked = AppDelegate.HintsDisabled;
                             else if (s.Index == classicalIndex)
 						        ((SettingsListViewCheckItem)convertView).Checked = AppDelegate.ILikeMusic;
-                            else if (s.Index == 9)
+                            else if (s.Index == fireworksIndex)
 						        ((SettingsListViewCheckItem)convertView).Checked = AppDelegate.ILikeFireworks;
 							break;
 						case SettingsItem.SettingType.Slider:
@@ -153,7 +153,7 @@ namespace TownAndCountry
 							((SettingsListViewCycleColourItem)convertView).SelectedIndex = AppDelegate.AccentBrushIndex;
 							break;
 						case SettingsItem.SettingType.CycleText:
-						    if (position == 3)
+						    if (position == clickIndex)
 						    {
                                 ((SettingsListViewCycleTextItem)convertView).Setup (clickSoundNames, AppDelegate.ClickSound);
                             }
@@ -224,23 +224,21 @@ namespace TownAndCountry
 					var check = (SettingsListViewCheckItem)sender;
 				    switch (check.Index)
 				    {
-				        case 2:
+				        case themeIndex:
 				            AppDelegate.LightTheme = check.Checked;
 				            break;
-				        case 5:
+				        case noLockscreenIndex:
 				            AppDelegate.NoLockscreenTimeout = check.Checked;
 				            break;
-				        case 7:
+				        case invertTapIndex:
 				            AppDelegate.InvertTapOrder = check.Checked;
 				            break;
-				        case 8:
+				        case hintsIndex:
 				            AppDelegate.HintsDisabled = check.Checked;
 				            break;
-                        case 9:
+                        case fireworksIndex:
 				            AppDelegate.ILikeFireworks = check.Checked;
 				            break;
-                        // A const may be a case label; it must differ from 2, 5, 7, 8 and 9, or
-                        // the switch does not compile.
                         case classicalIndex:
 				            AppDelegate.ILikeMusic = check.Checked;
 				            break;
