@@ -19,7 +19,7 @@ namespace TownAndCountry {
 	public static class SoundHelpers {
 
 		private static SoundPool soundPool;
-		static MediaPlayer m = new MediaPlayer ();
+		static MediaPlayer musicPlayer = new MediaPlayer ();
 
 		private static string popSound = "Sounds/67092__soundmaker1__pop_6.wav";
 
@@ -217,20 +217,20 @@ namespace TownAndCountry {
 		static void PlayClassical (string url)
 		{
 			try {
-				if (m.IsPlaying) {
-					m.Stop ();
-					m.Release ();
-					m = new MediaPlayer ();
+				if (musicPlayer.IsPlaying) {
+					musicPlayer.Stop ();
+					musicPlayer.Release ();
+					musicPlayer = new MediaPlayer ();
 				}
-				m.Reset ();
+				musicPlayer.Reset ();
 				AssetFileDescriptor fd = Application.Context.Assets.OpenFd (url);
-				m.SetDataSource (fd.FileDescriptor, fd.StartOffset, fd.Length);
+				musicPlayer.SetDataSource (fd.FileDescriptor, fd.StartOffset, fd.Length);
 				// The descriptor can be closed once SetDataSource has taken it, before Prepare.
 				fd.Close ();
-				m.Prepare ();
-				m.SetVolume (1f, 1f);
-				m.Looping = false;
-				m.Start ();
+				musicPlayer.Prepare ();
+				musicPlayer.SetVolume (1f, 1f);
+				musicPlayer.Looping = false;
+				musicPlayer.Start ();
 			} catch (Exception ex) {
 				Helpers.ShowAlert (Application.Context, ex.Message);
 			}
@@ -321,10 +321,10 @@ namespace TownAndCountry {
 		{
 			int time = 85;
 			for (int i = 0; i < 4; i++) {
-				int olderMovedSpace = (int)(time * (3 - i + 1) * SizeHelper.HUnit);
-				int olderLaterness = (3 - i) * 400;
+				int movedSpace = (int)(time * (3 - i + 1) * SizeHelper.HUnit);
+				int delay = (3 - i) * 400;
 				Android.Widget.Button button = roundButtons [i];
-				AnimationHelper.MoveY(button, 700, olderLaterness, SizeHelper.ScreenHeight - olderMovedSpace);
+				AnimationHelper.MoveY(button, 700, delay, SizeHelper.ScreenHeight - movedSpace);
 			}
 
 			if (ProgressHelper.SolvedCount > 50 && ProgressHelper.SolvedCount < 60) {
@@ -336,8 +336,8 @@ namespace TownAndCountry {
 			// the share text, which is hidden.
 			if (!OtherGame.AreAllOtherGamesInstalled && ProgressHelper.SolvedCount > 10) {
 				shareText.Visibility = ViewStates.Invisible;
-				int moreGamesOlderLaterness = 2000;
-				AnimationHelper.MoveX(roundButtons[moreGamesButtonIndex], 700, moreGamesOlderLaterness, SizeHelper.ValueOfWidth(40), SizeHelper.ScreenWidth);
+				int moreGamesDelay = 2000;
+				AnimationHelper.MoveX(roundButtons[moreGamesButtonIndex], 700, moreGamesDelay, SizeHelper.ValueOfWidth(40), SizeHelper.ScreenWidth);
 				AnimationHelper.Alpha (roundButtons [moreGamesButtonIndex], 1, 2000);
 
 			}
@@ -429,22 +429,22 @@ namespace TownAndCountry {
 			resumeLink.Click += resumeLink_Click;
 			layout.AddView (resumeLink);
 
-			int side2 = SizeHelper.ValueOf (60);
+			int circleButtonSide = SizeHelper.ValueOf (60);
 			int spaceFromRight = 10;
-			emailLink = RoundedImageButton.CreateSmallCircleButton (this, side2, new RectangleF (SizeHelper.ScreenWidth - side2 - spaceFromRight, SizeHelper.ValueOfHeight (520), side2, side2));
+			emailLink = RoundedImageButton.CreateSmallCircleButton (this, circleButtonSide, new RectangleF (SizeHelper.ScreenWidth - circleButtonSide - spaceFromRight, SizeHelper.ValueOfHeight (520), circleButtonSide, circleButtonSide));
 			emailLink.SetImageDrawable (ImageHelper.Images [ImageType.email]);
 			emailLink.Click += emailLink_Click;
 			layout.AddView (emailLink);
 
 			// With Facebook available, the generic share button moves up one button height so the
 			// Facebook button can sit at the base row.
-			int y2 = SizeHelper.ValueOfHeight (520) - (ShareHelper.CanFacebook ? side2 : 0);
-			shareLink1 = RoundedImageButton.CreateSmallCircleButton (this, side2, new RectangleF (spaceFromRight, y2, side2, side2));
+			int shareLinkY = SizeHelper.ValueOfHeight (520) - (ShareHelper.CanFacebook ? circleButtonSide : 0);
+			shareLink1 = RoundedImageButton.CreateSmallCircleButton (this, circleButtonSide, new RectangleF (spaceFromRight, shareLinkY, circleButtonSide, circleButtonSide));
 			shareLink1.SetImageDrawable (ImageHelper.Images[ImageType.share]);
 			shareLink1.Click += shareLink_Click;
 			layout.AddView (shareLink1);
 
-			shareLink2 = RoundedImageButton.CreateSmallCircleButton (this, side2, new RectangleF (spaceFromRight, SizeHelper.ValueOfHeight (520), side2, side2));
+			shareLink2 = RoundedImageButton.CreateSmallCircleButton (this, circleButtonSide, new RectangleF (spaceFromRight, SizeHelper.ValueOfHeight (520), circleButtonSide, circleButtonSide));
 			shareLink2.SetImageDrawable (ImageHelper.Images[ImageType.facebook]);
 			shareLink2.SetScaleType (ImageView.ScaleType.FitCenter);
 			shareLink2.Click += shareLink_Click;
@@ -453,9 +453,9 @@ namespace TownAndCountry {
 			shareText = LabelHelper.CreateLabel (this, "Please\nshare me !", FontHelpers.TinyishFont11, GravityFlags.CenterVertical, AppDelegate.SubtleBrush);
 			shareText.SetMaxLines (2);
 			shareText.Alpha = 0;
-			var p = new Android.Widget.RelativeLayout.LayoutParams (side2 * 3, side2 * 2);
-			p.TopMargin = y2;
-			p.LeftMargin = spaceFromRight * 2 + side2;
+			var p = new Android.Widget.RelativeLayout.LayoutParams (circleButtonSide * 3, circleButtonSide * 2);
+			p.TopMargin = shareLinkY;
+			p.LeftMargin = spaceFromRight * 2 + circleButtonSide;
 			shareText.LayoutParameters = p;
 			layout.AddView (shareText);
 		}

@@ -55,29 +55,29 @@ namespace TownAndCountry
             var blockLayout = new RelativeLayout(this);
             blockLayout.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, imageSize);
             linearLayout.AddView(blockLayout);
-            var p4 = new CustomImageView (this);
-            p4.SetImageDrawable (ImageHelper.Images[ImageType.Logo_TownAndCountry_300]);
-            p4.BorderColor = Color.White;
-            p4.BorderWidth = 1;
-            p4.BackgroundColor = Color.Gray;
+            var logoView = new CustomImageView (this);
+            logoView.SetImageDrawable (ImageHelper.Images[ImageType.Logo_TownAndCountry_300]);
+            logoView.BorderColor = Color.White;
+            logoView.BorderWidth = 1;
+            logoView.BackgroundColor = Color.Gray;
             // The logo is placed in the horizontal centre: for a 720 pixel screen, imageSize is
             // 120 and x is (720 - 120) / 2 = 300.
-            p4.Frame = new Rectangle ((SizeHelper.ScreenWidth - imageSize) / 2, 0, imageSize, imageSize);
-            blockLayout.AddView (p4);
+            logoView.Frame = new Rectangle ((SizeHelper.ScreenWidth - imageSize) / 2, 0, imageSize, imageSize);
+            blockLayout.AddView (logoView);
             // The body text is filled in at the end of OnCreate, together with the other final
             // texts.
-            var p1 = LabelHelper.CreateLabel (this, "", FontHelpers.MidFont18,
+            var descriptionLabel = LabelHelper.CreateLabel (this, "", FontHelpers.MidFont18,
                 GravityFlags.Center, Color.White);
-            p1.Text = "";
-            p1.LayoutParameters =linearParamsBottom;
-            linearLayout.AddView (p1);
+            descriptionLabel.Text = "";
+            descriptionLabel.LayoutParameters =linearParamsBottom;
+            linearLayout.AddView (descriptionLabel);
 
-            var p25 = LabelHelper.CreateLabel(this, "Import levels", FontHelpers.MidFont18, GravityFlags.Top | GravityFlags.End, Color.Gray, Color.Transparent);
+            var taglineLabel = LabelHelper.CreateLabel(this, "Import levels", FontHelpers.MidFont18, GravityFlags.Top | GravityFlags.End, Color.Gray, Color.Transparent);
             // This label covers the whole logo row and is aligned top-right, so it sits beside the
             // logo in the same block.
-            p25.Frame = new Rectangle(0, 0, SizeHelper.ScreenWidth, imageSize);
-            p25.SetTypeface(null, TypefaceStyle.Italic);
-            blockLayout.AddView(p25);
+            taglineLabel.Frame = new Rectangle(0, 0, SizeHelper.ScreenWidth, imageSize);
+            taglineLabel.SetTypeface(null, TypefaceStyle.Italic);
+            blockLayout.AddView(taglineLabel);
 
             AutofitHelper.Create(h1);
 
@@ -100,9 +100,9 @@ namespace TownAndCountry
 
             // The labels are built with import texts and then overwritten here, so the screen
             // shows the "Ad-free" and "Check Pro Version" texts.
-            p25.Text = "Ad-free";
+            taglineLabel.Text = "Ad-free";
             goButton.Text = "Check Pro Version";
-            p1.Text = "Available on the Google Play store 'Town & Country Pro' is an ad-free, paid version.\r\n\r\n" +
+            descriptionLabel.Text = "Available on the Google Play store 'Town & Country Pro' is an ad-free, paid version.\r\n\r\n" +
                 "Once installed the pro version, you can import the progress made on this ad-supported version and continue it, by opening this page on the pro version.\r\n" +
                     "Press the link to check it up";
         }

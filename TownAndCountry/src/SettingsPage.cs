@@ -56,8 +56,7 @@ namespace TownAndCountry
 					var s = items [position];
 					// The view type is the enum value itself, which lets recycled views come back
 					// only to rows of the same kind, so the casts in GetView hold.
-					var itemType = (int)s.Type;
-					return itemType;
+					return (int)s.Type;
 				}
 
 				public override int Count {
@@ -95,28 +94,28 @@ namespace TownAndCountry
 								convertView = new SettingsListViewSubtitleItem (Context);
 								break;
 							case SettingsItem.SettingType.Checkbox:
-								var cic = new SettingsListViewCheckItem (Context);
-								cic.CheckChanged += checkItem_CheckChanged;
-								convertView = cic;
+								var checkItem = new SettingsListViewCheckItem (Context);
+								checkItem.CheckChanged += checkItem_CheckChanged;
+								convertView = checkItem;
 								break;
 							case SettingsItem.SettingType.Slider:
-								var civ = new SettingsListViewSliderItem (Context);
-								civ.ValueChanged += volumeItem_ValueChanged;
-								convertView = civ;
+								var volumeItem = new SettingsListViewSliderItem (Context);
+								volumeItem.ValueChanged += volumeItem_ValueChanged;
+								convertView = volumeItem;
 								break;
 							case SettingsItem.SettingType.CycleColour:
-                                var cac = new SettingsListViewCycleColourItem(Context, AppDelegate.accentBrushes);
-								cac.ButtonClicked += coloursItem_ButtonClicked;
-								convertView = cac;
+                                var coloursItem = new SettingsListViewCycleColourItem(Context, AppDelegate.accentBrushes);
+								coloursItem.ButtonClicked += coloursItem_ButtonClicked;
+								convertView = coloursItem;
 								break;
 							case SettingsItem.SettingType.CycleText:
 							    // Only the clickIndex row gets a CycleText view; any other CycleText
 							    // row would leave convertView null and fail at the cast below.
 							    if (position == clickIndex)
 							    {
-							        var cv2 = new SettingsListViewCycleTextItem (Context, clickSoundNames, 100);
-							        cv2.ButtonClicked += cClick_ButtonClicked;
-							        convertView = cv2;
+							        var clickItem = new SettingsListViewCycleTextItem (Context, clickSoundNames, 100);
+							        clickItem.ButtonClicked += cClick_ButtonClicked;
+							        convertView = clickItem;
 							    }
 							    break;
 						}

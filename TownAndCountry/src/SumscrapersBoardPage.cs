@@ -17,12 +17,10 @@ namespace TownAndCountry
 
         protected override void SetupBoard()
         {
-            string s1 = puzzleDetails[2];
-            string s2 = puzzleDetails[3];
             // Edge clues are separated by '|' and inner givens by spaces. An empty entry between
             // two spaces marks a playable tile.
-            outerBoardSetup = s2.Split(new char[] { '|' });
-            innerBoardSetup = s1.Split(new char[] { ' ' });
+            outerBoardSetup = puzzleDetails[3].Split(new char[] { '|' });
+            innerBoardSetup = puzzleDetails[2].Split(new char[] { ' ' });
 
             solutionString = puzzleDetails[4];
 
