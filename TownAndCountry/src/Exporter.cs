@@ -28,8 +28,7 @@ namespace TownAndCountry
             base.OnCreate(savedInstanceState);
             CreateExportData(this);
 
-            Android.Net.Uri u = GenerateUri(this);
-            ServeUri(this, u);
+            ServeUri(this, GenerateUri(this));
             Finish();
         }
 
@@ -65,9 +64,6 @@ namespace TownAndCountry
             writer.Close ();
             writer.Dispose ();
             fs.Dispose ();
-
-            var file = new Java.IO.File(exportFileName);
-            var length = file.Length();
             return true;
         }
 
